@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using ProjectHesabdariRentero;
 using ProjectHesabdariTelsarex;
-using ProjectHesabdariTelsarex.CalssTelsarex.ClassTelsarexHesabdari;
+using static ProjectHesabdariTelsarex.CalssTelsarex.ClassTelsarexHesabdari;
 
 namespace MISProject1._2Source
 {

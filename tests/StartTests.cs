@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MISProject1.Tests
+{
+    public class StartTests
+    {
+        [Fact]
+        public void MainShowsFrmMainWithPersianDialogButtonsAndEndsWhenItCloses()
+        {
+            Exception failure = null;
+            var main = new Thread(() =>
+            {
+                try
+                {
+                    typeof(MISProject1._2Source.Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
+                }
+                catch (Exception ex) { failure = ex; }
+            });
+            main.SetApartmentState(ApartmentState.STA);
+            main.Start();
+
+            ProjectHesabdariRentero.FrmMain frmMain = null;
+            for (int i = 0; i < 200 && frmMain == null; i++)
+            {
+                Thread.Sleep(50);
+                frmMain = Application.OpenForms.OfType<ProjectHesabdariRentero.FrmMain>().FirstOrDefault();
+            }
+            Assert.NotNull(frmMain);
+
+            string[] captions = null;
+            XtraMessageBox.TestAnswer = dialog =>
+            {
+                captions = AllControls(dialog).OfType<SimpleButton>().Select(b => b.Text).ToArray();
+                return DialogResult.No;
+            };
+            try
+            {
+                var answer = (DialogResult)frmMain.Invoke(new Func<DialogResult>(() =>
+                    XtraMessageBox.Show(frmMain, "?", "پیغام", MessageBoxButtons.YesNo, MessageBoxIcon.Question)));
+                Assert.Equal(DialogResult.No, answer);
+                Assert.Equal(new[] { "بله", "خیر" }, captions);
+
+                frmMain.Invoke(new Action(frmMain.Close));
+                Assert.True(main.Join(10000), "the program did not end when its last window closed");
+                Assert.Null(failure);
+            }
+            finally
+            {
+                XtraMessageBox.TestAnswer = null;
+            }
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in AllControls(child))
+                    yield return inner;
+            }
+        }
+    }
+}
