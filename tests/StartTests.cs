@@ -15,17 +15,8 @@ namespace MISProject1.Tests
         [Fact]
         public void MainShowsFrmMainWithPersianDialogButtonsAndEndsWhenItCloses()
         {
-            Exception failure = null;
-            var main = new Thread(() =>
-            {
-                try
-                {
-                    typeof(MISProject1._2Source.Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-                }
-                catch (Exception ex) { failure = ex; }
-            });
-            main.SetApartmentState(ApartmentState.STA);
-            main.Start();
+            var main = Ui.Begin(() =>
+                typeof(MISProject1._2Source.Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null));
 
             ProjectHesabdariRentero.FrmMain frmMain = null;
             for (int i = 0; i < 200 && frmMain == null; i++)
@@ -49,8 +40,7 @@ namespace MISProject1.Tests
                 Assert.Equal(new[] { "بله", "خیر" }, captions);
 
                 frmMain.Invoke(new Action(frmMain.Close));
-                Assert.True(main.Join(10000), "the program did not end when its last window closed");
-                Assert.Null(failure);
+                Assert.True(main.Wait(10000), "the program did not end when its last window closed");
             }
             finally
             {

@@ -1,14 +1,9 @@
-// Stand-in for the DevExpress WinForms library: the skinned form and button are plain
-// System.Windows.Forms controls.
+// Stand-in for the DevExpress WinForms library: the skinned form is a plain System.Windows.Forms form.
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
-    {
-    }
-
-    public class SimpleButton : Button
     {
     }
 }

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using LorreFen;
-using ProjectMalekiyatArazi.ClassDataHelper;
 
 using ProjectMalekiyatArazi.CalssTelsarex;
 using Stimulsoft.Report;

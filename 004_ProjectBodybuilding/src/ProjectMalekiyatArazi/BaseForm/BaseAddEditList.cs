@@ -1,0 +1,9 @@
+namespace ProjectMalekiyatArazi.BaseForm
+{
+    public partial class BaseAddEditList : BaseForm
+    {
+        public BaseAddEditList()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ProjectMalekiyatArazi.BaseForm
+{
+    public partial class BaseList : BaseForm
+    {
+        public BaseList()
+        {
+        }
+    }
+}

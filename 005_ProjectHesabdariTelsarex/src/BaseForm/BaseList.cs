@@ -1,0 +1,9 @@
+namespace ProjectHesabdariTelsarex.BaseForm
+{
+    public partial class BaseList : BaseForm
+    {
+        public BaseList()
+        {
+        }
+    }
+}

@@ -1,0 +1,395 @@
+// Stand-in for the DevExpress WinForms library (not served by any registry): the editors' settings
+// ("repository items"), their buttons, items and columns. An editor reads its settings and follows
+// their changes; appearance settings are plain and change nothing.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
+    public enum RadioGroupItemsLayout { Default, Column, Flow }
+    public enum FindMode { Default, Always, FindClick }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+
+    public class MaskProperties
+    {
+        internal event EventHandler Changed;
+        private MaskType maskType;
+        private string editMask = "";
+        private bool useMaskAsDisplayFormat;
+
+        public MaskType MaskType { get { return maskType; } set { maskType = value; OnChanged(); } }
+        public string EditMask { get { return editMask; } set { editMask = value ?? ""; OnChanged(); } }
+        public bool UseMaskAsDisplayFormat { get { return useMaskAsDisplayFormat; } set { useMaskAsDisplayFormat = value; OnChanged(); } }
+
+        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Delete, Ellipsis, Combo, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft, Search, Clear, Separator }
+    public enum StyleIndeterminate { Unchecked, Grayed, Inactive }
+    public enum CameraMenuItemVisibility { Auto, Always, Never }
+    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+
+    public class EditorButton
+    {
+        internal event EventHandler Changed;
+        private bool enabled = true;
+        private bool visible = true;
+        private string caption = "";
+
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+
+        public EditorButton(ButtonPredefines kind) { Kind = kind; Width = -1; }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance, string toolTip,
+            object tag, SuperToolTip superTip, bool enableImageTransparency)
+        {
+            Kind = kind;
+            this.caption = caption ?? "";
+            Width = width;
+            this.enabled = enabled;
+            this.visible = visible;
+            IsLeft = isLeft;
+            Image = image;
+            ToolTip = toolTip;
+            Tag = tag;
+            SuperTip = superTip;
+        }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, Image image, KeyShortcut shortcut, AppearanceObject appearance,
+            AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled,
+            string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, appearance, toolTip, tag, superTip, enableImageTransparency) { }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
+            ImageLocation imageLocation, Image image, string imageUri, KeyShortcut shortcut, AppearanceObject appearance,
+            AppearanceObject appearanceHovered, AppearanceObject appearancePressed, AppearanceObject appearanceDisabled,
+            string toolTip, object tag, SuperToolTip superTip, bool enableImageTransparency)
+            : this(kind, caption, width, enabled, visible, isLeft, imageLocation, image, shortcut, appearance, toolTip, tag, superTip, enableImageTransparency) { }
+
+        public ButtonPredefines Kind { get; set; }
+        public int Width { get; set; }
+        public bool IsLeft { get; set; }
+        public Image Image { get; set; }
+        public string ToolTip { get; set; }
+        public object Tag { get; set; }
+        public SuperToolTip SuperTip { get; set; }
+        public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
+        public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
+        public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
+
+        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        internal event EventHandler Changed;
+
+        public void AddRange(EditorButton[] buttons)
+        {
+            foreach (EditorButton button in buttons)
+                Add(button);
+        }
+
+        protected override void InsertItem(int index, EditorButton item)
+        {
+            base.InsertItem(index, item);
+            item.Changed += OnChanged;
+            OnChanged(this, EventArgs.Empty);
+        }
+
+        protected override void RemoveItem(int index)
+        {
+            this[index].Changed -= OnChanged;
+            base.RemoveItem(index);
+            OnChanged(this, EventArgs.Empty);
+        }
+
+        protected override void ClearItems()
+        {
+            foreach (EditorButton button in this)
+                button.Changed -= OnChanged;
+            base.ClearItems();
+            OnChanged(this, EventArgs.Empty);
+        }
+
+        private void OnChanged(object sender, EventArgs e) { if (Changed != null) Changed(this, e); }
+    }
+
+    public class ButtonPressedEventArgs : EventArgs
+    {
+        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
+
+        public EditorButton Button { get; private set; }
+    }
+
+    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
+
+    public class ConvertEditValueEventArgs : EventArgs
+    {
+        public ConvertEditValueEventArgs(object value) { Value = value; }
+
+        public object Value { get; set; }
+        public bool Handled { get; set; }
+    }
+
+    public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
+
+    public class ComboBoxItemCollection : Collection<object>
+    {
+        internal event EventHandler Changed;
+
+        public void AddRange(object[] items)
+        {
+            foreach (object item in items)
+                Add(item);
+        }
+
+        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); OnChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
+        protected override void SetItem(int index, object item) { base.SetItem(index, item); OnChanged(); }
+
+        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+    }
+
+    public class LookUpColumnInfo
+    {
+        public LookUpColumnInfo() : this("", "") { }
+
+        public LookUpColumnInfo(string fieldName, string caption)
+        {
+            FieldName = fieldName;
+            Caption = caption;
+            Visible = true;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
+            bool visible, HorzAlignment alignment)
+            : this(fieldName, caption)
+        {
+            Width = width;
+            Visible = visible;
+            FormatType = formatType;
+            FormatString = formatString;
+        }
+
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
+            bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
+            : this(fieldName, caption, width, formatType, formatString, visible, alignment) { }
+
+        public string FieldName { get; set; }
+        public string Caption { get; set; }
+        public int Width { get; set; }
+        public bool Visible { get; set; }
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+    }
+
+    public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
+    {
+        public void AddRange(LookUpColumnInfo[] columns)
+        {
+            foreach (LookUpColumnInfo column in columns)
+                Add(column);
+        }
+    }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+    }
+
+    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    {
+        internal event EventHandler Changed;
+
+        public void AddRange(RadioGroupItem[] items)
+        {
+            foreach (RadioGroupItem item in items)
+                Add(item);
+        }
+
+        protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); OnChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
+        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
+
+        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+    }
+}
+
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>The settings of an editor; the editor that owns them listens to Changed.</summary>
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        internal event EventHandler Changed;
+        private readonly AppearanceObject appearance = new AppearanceObject();
+        private readonly AppearanceObject appearanceFocused = new AppearanceObject();
+        private readonly AppearanceObject appearanceReadOnly = new AppearanceObject();
+        private readonly AppearanceObject appearanceDisabled = new AppearanceObject();
+        private bool readOnly;
+
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; }
+        public BorderStyles BorderStyle { get; set; }
+        public AppearanceObject Appearance { get { return appearance; } }
+        public AppearanceObject AppearanceFocused { get { return appearanceFocused; } }
+        public AppearanceObject AppearanceReadOnly { get { return appearanceReadOnly; } }
+        public AppearanceObject AppearanceDisabled { get { return appearanceDisabled; } }
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        protected void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        private readonly MaskProperties mask = new MaskProperties();
+        private readonly FormatInfo displayFormat = new FormatInfo();
+        private readonly FormatInfo editFormat = new FormatInfo();
+        private int maxLength;
+
+        public RepositoryItemTextEdit() { mask.Changed += (s, e) => OnChanged(); }
+
+        public MaskProperties Mask { get { return mask; } }
+        public FormatInfo DisplayFormat { get { return displayFormat; } }
+        public FormatInfo EditFormat { get { return editFormat; } }
+        public string NullValuePrompt { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
+        public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
+    }
+
+    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
+    {
+    }
+
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        private readonly EditorButtonCollection buttons = new EditorButtonCollection();
+        private TextEditStyles textEditStyle;
+
+        public RepositoryItemButtonEdit() { buttons.Changed += (s, e) => OnChanged(); }
+
+        public EditorButtonCollection Buttons { get { return buttons; } }
+        public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnChanged(); } }
+    }
+
+    public class RepositoryItemSearchControl : RepositoryItemButtonEdit
+    {
+    }
+
+    public class ClearButton : EditorButton
+    {
+        public ClearButton() : base(ButtonPredefines.Clear) { }
+    }
+
+    public class SearchButton : EditorButton
+    {
+        public SearchButton() : base(ButtonPredefines.Search) { }
+    }
+
+    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
+    {
+        public Size PopupFormSize { get; set; }
+        public Size PopupFormMinSize { get; set; }
+    }
+
+    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    {
+        private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
+
+        public RepositoryItemComboBox() { items.Changed += (s, e) => OnChanged(); }
+
+        public ComboBoxItemCollection Items { get { return items; } }
+    }
+
+    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    {
+        private object dataSource;
+        private string displayMember = "";
+        private string valueMember = "";
+        private string nullText = "";
+
+        public object DataSource { get { return dataSource; } set { dataSource = value; OnChanged(); } }
+        public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnChanged(); } }
+        public string ValueMember { get { return valueMember; } set { valueMember = value ?? ""; OnChanged(); } }
+        public string NullText { get { return nullText; } set { nullText = value ?? ""; OnChanged(); } }
+    }
+
+    public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        private readonly LookUpColumnInfoCollection columns = new LookUpColumnInfoCollection();
+
+        public LookUpColumnInfoCollection Columns { get { return columns; } }
+    }
+
+    public class RepositoryItemSearchLookUpEdit : RepositoryItemLookUpEditBase
+    {
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
+        public bool ShowClearButton { get; set; }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        private string caption = "";
+
+        public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
+        public StyleIndeterminate NullStyle { get; set; }
+    }
+
+    public class RepositoryItemRadioGroup : RepositoryItem
+    {
+        private readonly RadioGroupItemCollection items = new RadioGroupItemCollection();
+        private RadioGroupItemsLayout itemsLayout;
+
+        public RepositoryItemRadioGroup() { items.Changed += (s, e) => OnChanged(); }
+
+        public RadioGroupItemCollection Items { get { return items; } }
+        public RadioGroupItemsLayout ItemsLayout { get { return itemsLayout; } set { itemsLayout = value; OnChanged(); } }
+    }
+
+    public class RepositoryItemPictureEdit : RepositoryItem
+    {
+        private PictureSizeMode sizeMode;
+
+        public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnChanged(); } }
+        public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public double ZoomAccelerationFactor { get; set; }
+    }
+}

@@ -1,0 +1,101 @@
+// Stand-in for the DevExpress WinForms library (not served by any registry): appearance, text
+// options, tool tips and display formats. Looks are plain settings that change nothing on screen;
+// FormatInfo really formats.
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.Utils
+{
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, Wrap, NoWrap }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum DefaultBoolean { True, False, Default }
+
+    public class AppearanceOptions
+    {
+        public bool UseFont { get; set; }
+        public bool UseForeColor { get; set; }
+        public bool UseBackColor { get; set; }
+        public bool UseBorderColor { get; set; }
+        public bool UseTextOptions { get; set; }
+        public bool UseImage { get; set; }
+    }
+
+    public class TextOptions
+    {
+        public HorzAlignment HAlignment { get; set; }
+        public VertAlignment VAlignment { get; set; }
+        public WordWrap WordWrap { get; set; }
+    }
+
+    public class AppearanceObject
+    {
+        private readonly AppearanceOptions options = new AppearanceOptions();
+        private readonly TextOptions textOptions = new TextOptions();
+
+        public Font Font { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public Color ForeColor { get; set; }
+        public Color BackColor { get; set; }
+        public Color BorderColor { get; set; }
+        public Image Image { get; set; }
+        public AppearanceOptions Options { get { return options; } }
+        public TextOptions TextOptions { get { return textOptions; } }
+    }
+
+    public class SerializableAppearanceObject : AppearanceObject
+    {
+    }
+
+    /// <summary>Formats a value by FormatType and FormatString, as the editors' and columns' display formats do.</summary>
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; } = "";
+
+        public string GetDisplayText(object value)
+        {
+            if (value == null || value is DBNull)
+                return "";
+            var formattable = value as IFormattable;
+            if (FormatType == FormatType.None || string.IsNullOrEmpty(FormatString) || formattable == null)
+                return Convert.ToString(value);
+            return FormatString.Contains("{") ? string.Format(FormatString, value) : formattable.ToString(FormatString, null);
+        }
+    }
+
+    public class KeyShortcut
+    {
+        public KeyShortcut(Keys key) { Key = key; }
+
+        public Keys Key { get; private set; }
+    }
+
+    public class ToolTipItem
+    {
+        private readonly AppearanceObject appearance = new AppearanceObject();
+
+        public string Text { get; set; }
+        public Image Image { get; set; }
+        public int LeftIndent { get; set; }
+        public AppearanceObject Appearance { get { return appearance; } }
+    }
+
+    public class ToolTipTitleItem : ToolTipItem
+    {
+    }
+
+    public class ToolTipSeparatorItem : ToolTipItem
+    {
+    }
+
+    public class SuperToolTip
+    {
+        private readonly List<ToolTipItem> items = new List<ToolTipItem>();
+
+        public List<ToolTipItem> Items { get { return items; } }
+    }
+}
