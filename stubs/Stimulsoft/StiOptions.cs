@@ -1,5 +1,6 @@
 // Stand-in for the Stimulsoft report engine (a renderer, not rebuilt): only the members that the
-// program calls. The viewer options are plain settings that the stand-in viewer reads.
+// program calls. ShowSaveButton puts the Save button on the stand-in viewer; that viewer has none of
+// the other buttons, so their settings change nothing.
 namespace Stimulsoft.Report
 {
     public static class StiOptions
