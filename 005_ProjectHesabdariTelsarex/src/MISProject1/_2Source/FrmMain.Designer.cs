@@ -40,6 +40,21 @@ namespace ProjectHesabdariRentero
             this.panelButtons.Size = new System.Drawing.Size(624, 441);
             this.panelButtons.TabIndex = 0;
             // 
+            // Land ownership buttons
+            // 
+            // 
+            // Gym club buttons
+            // 
+            // 
+            // Installment plans and cheques buttons
+            // 
+            // 
+            // Warehouse buttons
+            // 
+            // 
+            // Cash box, salaries and notes buttons
+            // 
+            // 
             // FrmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -59,5 +74,14 @@ namespace ProjectHesabdariRentero
         #endregion
 
         private System.Windows.Forms.FlowLayoutPanel panelButtons;
+        // Land ownership
+
+        // Gym club
+
+        // Installment plans and cheques
+
+        // Warehouse
+
+        // Cash box, salaries and notes
     }
 }

@@ -12,5 +12,27 @@ namespace ProjectHesabdariRentero
         {
             InitializeComponent();
         }
+
+        /// <summary>Opens a screen as a dialog over the main window.</summary>
+        private void Open(System.Windows.Forms.Form screen)
+        {
+            using (screen)
+                screen.ShowDialog(this);
+        }
+
+        #region Land ownership
+        #endregion
+
+        #region Gym club
+        #endregion
+
+        #region Installment plans and cheques
+        #endregion
+
+        #region Warehouse
+        #endregion
+
+        #region Cash box, salaries and notes
+        #endregion
     }
 }
