@@ -47,15 +47,15 @@ namespace ProjectMalekiyatArazi.Forms.OtherForm
             try
             {
                 var ping = new Ping();
-                // Reaching google.com stands in for an internet check. An unresolvable host
-                // throws, which the catch below reports.
-                var reply = ping.Send("google.com");
+                // Reaching the UpdatePingHost setting stands in for an internet check. An
+                // unresolvable host throws, which the catch below reports.
+                var reply = ping.Send(Properties.Settings.Default.UpdatePingHost);
 
                 if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
                 {
                     var client = new WebClient();
                     client.DownloadFileCompleted += WebClientDownloadCompleted;
-                    client.DownloadFileAsync(new Uri("http://updates.example/SoftArazi/Version.txt"), Application.StartupPath + "\\Version.txt");
+                    client.DownloadFileAsync(new Uri(Properties.Settings.Default.UpdateVersionAddress), Application.StartupPath + "\\Version.txt");
                 }
                 else
                 {
