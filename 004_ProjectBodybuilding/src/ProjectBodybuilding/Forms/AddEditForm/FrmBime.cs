@@ -5,7 +5,6 @@ using ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters;
 using DevExpress.XtraEditors;
 using System.Data.SqlClient;
 using ProjectMalekiyatArazi.BaseForm;
-using ProjectMalekiyatArazi.BaseClass;
 namespace ProjectBodybuilding.Forms.AddEditForm
 {
     public partial class FrmBime : BaseAddEditList

@@ -5,7 +5,6 @@ using DevExpress.XtraEditors;
 using ProjectBodybuilding;
 using ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters;
 using ProjectMalekiyatArazi.BaseForm;
-using ValreTor;
 
 namespace ProjectBodybuilding.Forms.AddEditForm
 {

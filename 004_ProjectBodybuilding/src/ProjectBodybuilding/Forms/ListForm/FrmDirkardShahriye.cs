@@ -4,11 +4,9 @@ using System.Data;
 using System.Windows.Forms;
 using ProjectMalekiyatArazi;
 using ProjectMalekiyatArazi.BaseForm;
-using TelsarexCutom;
 using Stimulsoft;
 using System.Globalization;
 using BehComponents;
-using Stimulsoft.Base.Drawing;
 
 namespace ProjectBodybuilding.Forms.ListForm
 {
