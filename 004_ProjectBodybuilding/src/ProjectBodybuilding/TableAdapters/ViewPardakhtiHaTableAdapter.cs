@@ -15,7 +15,8 @@ namespace ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters
                 {
                     "SELECT * FROM ViewPardakhtiHa WHERE idPardakhtShahriye = @idPardakht",
                     Member + " ORDER BY DatePardakht DESC, idPardakhtShahriye DESC",
-                    Member + " AND SaleMali = @SaleMali ORDER BY DatePardakht DESC, idPardakhtShahriye DESC"
+                    Member + " AND SaleMali = @SaleMali ORDER BY DatePardakht DESC, idPardakhtShahriye DESC",
+                    "SELECT * FROM ViewPardakhtiHa ORDER BY DatePardakht DESC, idPardakhtShahriye DESC"
                 };
             }
         }
@@ -33,6 +34,11 @@ namespace ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters
         public int LoadRizPardakhtSaleMali(BodybuildingDataBaseDataSet.ViewPardakhtiHaDataTable dataTable, long idOzv, int SaleMali, string CodeMeli)
         {
             return FillBy(dataTable, 2, idOzv, CodeMeli, SaleMali);
+        }
+
+        public int Fill(BodybuildingDataBaseDataSet.ViewPardakhtiHaDataTable dataTable)
+        {
+            return FillBy(dataTable, 3);
         }
     }
 }

@@ -118,7 +118,7 @@ namespace ProjectMalekiyatArazi.BaseForm
         {
             get;
             set;
-        }
+        } = new System.Globalization.PersianCalendar().GetYear(DateTime.Now);
         public static string NumberFaktors
         {
             get;

@@ -45,6 +45,69 @@ namespace ProjectHesabdariRentero
             // 
             // Gym club buttons
             // 
+            this.btnFrmShahriye = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmShahriye.Name = "btnFrmShahriye";
+            this.btnFrmShahriye.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmShahriye.TabIndex = 11;
+            this.btnFrmShahriye.Text = ".:: هزینه شهریه ها ::.";
+            this.btnFrmShahriye.Click += new System.EventHandler(this.btnFrmShahriye_Click);
+            this.panelButtons.Controls.Add(this.btnFrmShahriye);
+            this.btnFrmBime = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmBime.Name = "btnFrmBime";
+            this.btnFrmBime.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmBime.TabIndex = 12;
+            this.btnFrmBime.Text = ".:: مدیریت هزینه بیمه ورزشکاران ::.";
+            this.btnFrmBime.Click += new System.EventHandler(this.btnFrmBime_Click);
+            this.panelButtons.Controls.Add(this.btnFrmBime);
+            this.btnFrmTamrin = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmTamrin.Name = "btnFrmTamrin";
+            this.btnFrmTamrin.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmTamrin.TabIndex = 13;
+            this.btnFrmTamrin.Text = ".:: مدیریت هزینه تمرین ورزشی ::.";
+            this.btnFrmTamrin.Click += new System.EventHandler(this.btnFrmTamrin_Click);
+            this.panelButtons.Controls.Add(this.btnFrmTamrin);
+            this.btnFrmBarnameVarzeshi = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmBarnameVarzeshi.Name = "btnFrmBarnameVarzeshi";
+            this.btnFrmBarnameVarzeshi.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmBarnameVarzeshi.TabIndex = 14;
+            this.btnFrmBarnameVarzeshi.Text = ".:: مدیریت هزینه برنامه ورزشی ::.";
+            this.btnFrmBarnameVarzeshi.Click += new System.EventHandler(this.btnFrmBarnameVarzeshi_Click);
+            this.panelButtons.Controls.Add(this.btnFrmBarnameVarzeshi);
+            this.btnFrmKhadamat = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmKhadamat.Name = "btnFrmKhadamat";
+            this.btnFrmKhadamat.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmKhadamat.TabIndex = 15;
+            this.btnFrmKhadamat.Text = ".:: مدیریت هزینه سایر خدمات ورزشکاران ::.";
+            this.btnFrmKhadamat.Click += new System.EventHandler(this.btnFrmKhadamat_Click);
+            this.panelButtons.Controls.Add(this.btnFrmKhadamat);
+            this.btnFrmListOzv = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmListOzv.Name = "btnFrmListOzv";
+            this.btnFrmListOzv.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmListOzv.TabIndex = 16;
+            this.btnFrmListOzv.Text = ".:: لیست اعضای باشگاه ::.";
+            this.btnFrmListOzv.Click += new System.EventHandler(this.btnFrmListOzv_Click);
+            this.panelButtons.Controls.Add(this.btnFrmListOzv);
+            this.btnFrmListPardakht = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmListPardakht.Name = "btnFrmListPardakht";
+            this.btnFrmListPardakht.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmListPardakht.TabIndex = 17;
+            this.btnFrmListPardakht.Text = ".:: لیست پرداخت های باشگاه ::.";
+            this.btnFrmListPardakht.Click += new System.EventHandler(this.btnFrmListPardakht_Click);
+            this.panelButtons.Controls.Add(this.btnFrmListPardakht);
+            this.btnFrmRizPardakht = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmRizPardakht.Name = "btnFrmRizPardakht";
+            this.btnFrmRizPardakht.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmRizPardakht.TabIndex = 18;
+            this.btnFrmRizPardakht.Text = ".:: ریز پرداخت های اعضای باشگاه ::.";
+            this.btnFrmRizPardakht.Click += new System.EventHandler(this.btnFrmRizPardakht_Click);
+            this.panelButtons.Controls.Add(this.btnFrmRizPardakht);
+            this.btnFrmDirkardShahriye = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmDirkardShahriye.Name = "btnFrmDirkardShahriye";
+            this.btnFrmDirkardShahriye.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmDirkardShahriye.TabIndex = 19;
+            this.btnFrmDirkardShahriye.Text = ".:: مدیریت دیرکرد شهریه ها ::.";
+            this.btnFrmDirkardShahriye.Click += new System.EventHandler(this.btnFrmDirkardShahriye_Click);
+            this.panelButtons.Controls.Add(this.btnFrmDirkardShahriye);
             // 
             // Installment plans and cheques buttons
             // 
@@ -77,6 +140,15 @@ namespace ProjectHesabdariRentero
         // Land ownership
 
         // Gym club
+        private DevExpress.XtraEditors.SimpleButton btnFrmShahriye;
+        private DevExpress.XtraEditors.SimpleButton btnFrmBime;
+        private DevExpress.XtraEditors.SimpleButton btnFrmTamrin;
+        private DevExpress.XtraEditors.SimpleButton btnFrmBarnameVarzeshi;
+        private DevExpress.XtraEditors.SimpleButton btnFrmKhadamat;
+        private DevExpress.XtraEditors.SimpleButton btnFrmListOzv;
+        private DevExpress.XtraEditors.SimpleButton btnFrmListPardakht;
+        private DevExpress.XtraEditors.SimpleButton btnFrmRizPardakht;
+        private DevExpress.XtraEditors.SimpleButton btnFrmDirkardShahriye;
 
         // Installment plans and cheques
 

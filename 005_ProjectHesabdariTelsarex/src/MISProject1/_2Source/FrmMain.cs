@@ -24,6 +24,23 @@ namespace ProjectHesabdariRentero
         #endregion
 
         #region Gym club
+        private void btnFrmShahriye_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmShahriye()); }
+
+        private void btnFrmBime_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmBime()); }
+
+        private void btnFrmTamrin_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmTamrin()); }
+
+        private void btnFrmBarnameVarzeshi_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmBarnameVarzeshi()); }
+
+        private void btnFrmKhadamat_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmKhadamat()); }
+
+        private void btnFrmListOzv_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmListOzv()); }
+
+        private void btnFrmListPardakht_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmListPardakht()); }
+
+        private void btnFrmRizPardakht_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmRizPardakht()); }
+
+        private void btnFrmDirkardShahriye_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmDirkardShahriye()); }
         #endregion
 
         #region Installment plans and cheques

@@ -74,7 +74,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             // sel is 1 only after a photo was picked in the dialog during this session.
             if (sel == 1)// afzodan axs jadid edit mishe
             {
-             System.IO.File.Delete(BaseForm.BaseForm.appPath + "\\Picture\\" + this.txtLogoName);
+             if (this.txtLogoName.Text != "NotPicture.jpg") System.IO.File.Delete(BaseForm.BaseForm.appPath + "\\Picture\\" + this.txtLogoName.Text);
                 System.IO.File.Copy(File, BaseForm.BaseForm.appPath + "\\Picture\\" + FileName, true);
                 this.txtLogoName.Text = FileName;
 

@@ -267,6 +267,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 g1.Text = cmisTextEdit1.Text;
                 SumMablag();
             }
+            txtDate_TextChanged(sender, e);
         }
 
         private void cmisRadioGroup1_SelectedIndexChanged(object sender, EventArgs e)
