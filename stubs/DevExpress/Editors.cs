@@ -169,6 +169,19 @@ namespace DevExpress.XtraEditors
             base.OnTextChanged(e);
         }
 
+        /// <summary>Under a numeric mask, after KeyPress has run, a character that cannot be part of a number is dropped.</summary>
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            const int WM_CHAR = 0x0102;
+            bool handled = base.ProcessKeyEventArgs(ref m);
+            if (m.Msg != WM_CHAR || !NumericMask)
+                return handled;
+            char key = (char)(int)m.WParam;
+            NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
+            return handled || !(char.IsControl(key) || (key >= '0' && key <= '9') || key == '-'
+                || format.NumberDecimalSeparator.IndexOf(key) >= 0 || format.CurrencyDecimalSeparator.IndexOf(key) >= 0);
+        }
+
         protected override void OnEnter(EventArgs e)
         {
             editing = true;
@@ -224,13 +237,17 @@ namespace DevExpress.XtraEditors
                 if (!button.Visible)
                     continue;
                 EditorButton pressed = button;
+                var font = new Font(Font.FontFamily, 6f);
                 var child = new Button
                 {
                     Text = button.Image == null ? Glyph(button) : "",
                     Image = button.Image,
-                    Width = button.Width > 0 ? button.Width : Math.Max(18, TextRenderer.MeasureText(Glyph(button), Font).Width + 6),
-                    Dock = button.IsLeft ? DockStyle.Left : DockStyle.Right,
+                    Font = font,
+                    Width = button.Width > 0 ? button.Width : Math.Max(18, TextRenderer.MeasureText(Glyph(button), font).Width + 6),
+                    Tag = button,
                     Enabled = button.Enabled,
+                    FlatStyle = FlatStyle.Flat,
+                    Padding = Padding.Empty,
                     TabStop = false,
                     Cursor = Cursors.Default
                 };
@@ -238,6 +255,20 @@ namespace DevExpress.XtraEditors
                 Controls.Add(child);
                 shown.Add(child);
             }
+            DockButtons();
+        }
+
+        /// <summary>As in the original, the buttons sit on the far side of the text: on the left in right-to-left.</summary>
+        private void DockButtons()
+        {
+            foreach (Button child in shown)
+                child.Dock = ((EditorButton)child.Tag).IsLeft == (RightToLeft == RightToLeft.Yes) ? DockStyle.Right : DockStyle.Left;
+        }
+
+        protected override void OnRightToLeftChanged(EventArgs e)
+        {
+            base.OnRightToLeftChanged(e);
+            DockButtons();
         }
 
         private static string Glyph(EditorButton button)
@@ -264,10 +295,47 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>
+    /// The drop-down of a popup editor: a child of the editor's form, over the other controls. Keys
+    /// typed in it do not reach the form's shortcuts (KeyPreview, AcceptButton, CancelButton); Enter
+    /// takes the selection, Escape or leaving it closes it.
+    /// </summary>
+    internal class DropDownHost : Panel
+    {
+        private readonly PopupBaseEdit owner;
+
+        public DropDownHost(PopupBaseEdit owner, Control content)
+        {
+            this.owner = owner;
+            Content = content;
+            BorderStyle = BorderStyle.FixedSingle;
+            Size = new Size(content.Width + 2, content.Height + 2);
+            content.Dock = DockStyle.Fill;
+            Controls.Add(content);
+        }
+
+        public Control Content { get; private set; }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData == Keys.Escape)
+                owner.ClosePopup();
+            else if (keyData == Keys.Enter)
+                owner.AcceptPopup(Content);
+            else
+                return false;
+            return true;
+        }
+
+        protected override bool ProcessKeyPreview(ref Message m) { return false; }
+
+        protected override bool ProcessDialogKey(Keys keyData) { return false; }
+    }
+
     /// <summary>A button editor whose Combo button, F4 or Alt+Down opens a drop-down under it.</summary>
     public class PopupBaseEdit : ButtonEdit
     {
-        private ToolStripDropDown popup;
+        private DropDownHost popup;
 
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
 
@@ -277,30 +345,42 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
-            if (popup != null || !Enabled || Properties.ReadOnly)
+            Form form = FindForm();
+            if (popup != null || form == null || !Enabled || Properties.ReadOnly)
                 return;
             Control content = CreatePopupControl();
-            var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = content.Size };
-            popup = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty, Size = content.Size };
-            popup.Items.Add(host);
-            popup.Closed += (s, e) =>
-            {
-                popup = null;
-                OnPopupClosed(content);
-            };
-            popup.Show(this, new Point(0, Height));
-            content.Focus();
+            popup = new DropDownHost(this, content);
+            Point below = form.PointToClient(PointToScreen(new Point(0, Height)));
+            Point above = form.PointToClient(PointToScreen(new Point(0, -popup.Height)));
+            bool fitsBelow = below.Y + popup.Height <= form.ClientSize.Height || above.Y < 0;
+            popup.Location = new Point(Math.Max(0, Math.Min(below.X, form.ClientSize.Width - popup.Width)), fitsBelow ? below.Y : above.Y);
+            popup.Leave += (s, e) => BeginInvoke(new Action(ClosePopup));
+            form.Controls.Add(popup);
+            popup.BringToFront();
+            OnPopupShown(content);
+            if (!content.SelectNextControl(null, true, true, true, false))
+                content.Focus();
         }
 
         public void ClosePopup()
         {
-            if (popup != null)
-                popup.Close();
+            if (popup == null)
+                return;
+            DropDownHost closed = popup;
+            popup = null;
+            closed.Parent.Controls.Remove(closed);
+            OnPopupClosed(closed.Content);
+            BeginInvoke(new Action(closed.Dispose));
         }
 
         protected virtual Control CreatePopupControl() { return new Panel(); }
 
+        protected virtual void OnPopupShown(Control content) { }
+
         protected virtual void OnPopupClosed(Control content) { }
+
+        /// <summary>Enter in the drop-down: takes what is selected there.</summary>
+        internal protected virtual void AcceptPopup(Control content) { }
 
         /// <summary>Takes the value chosen in the drop-down.</summary>
         protected void Choose(object value)
@@ -377,15 +457,15 @@ namespace DevExpress.XtraEditors
                 list.Items.Add(item);
             list.SelectedIndex = SelectedIndex;
             list.Size = new Size(Math.Max(Width, 60), Math.Min(Math.Max(list.Items.Count, 1), 7) * list.ItemHeight + 4);
-            list.MouseClick += (s, e) => { if (list.SelectedIndex >= 0) Choose(Properties.Items[list.SelectedIndex]); };
-            list.KeyDown += (s, e) =>
-            {
-                if (e.KeyCode == Keys.Enter && list.SelectedIndex >= 0)
-                    Choose(Properties.Items[list.SelectedIndex]);
-                else if (e.KeyCode == Keys.Escape)
-                    ClosePopup();
-            };
+            list.MouseClick += (s, e) => { if (list.SelectedIndex >= 0) BeginInvoke(new Action<object>(Choose), Properties.Items[list.SelectedIndex]); };
             return list;
+        }
+
+        internal protected override void AcceptPopup(Control content)
+        {
+            var list = (ListBox)content;
+            if (list.SelectedIndex >= 0)
+                Choose(Properties.Items[list.SelectedIndex]);
         }
     }
 
@@ -475,8 +555,19 @@ namespace DevExpress.XtraEditors
             var grid = new GridControl { Size = size, RightToLeft = RightToLeft };
             grid.DataSource = dataView != null ? new DataView(dataView.Table, dataView.RowFilter, dataView.Sort, dataView.RowStateFilter) : (object)rows;
             grid.MainView = view;
-            grid.RowChosen += row => Choose(Field(row, Properties.ValueMember));
+            grid.Table.ReadOnly = true;
+            grid.RowChosen += row => BeginInvoke(new Action(() => Choose(Field(row, Properties.ValueMember))));
             return grid;
+        }
+
+        protected override void OnPopupShown(Control content)
+        {
+            ((GridControl)content).FocusedRow = ItemIndex;
+        }
+
+        internal protected override void AcceptPopup(Control content)
+        {
+            ((GridControl)content).ChooseFocused();
         }
 
         protected override void OnPopupClosed(Control content)
@@ -484,7 +575,6 @@ namespace DevExpress.XtraEditors
             var grid = content as GridControl;
             if (grid != null)
                 grid.MainView = null;
-            content.Dispose();
         }
     }
 

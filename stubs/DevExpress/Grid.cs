@@ -29,9 +29,11 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
     {
+        public const int InvalidRowHandle = int.MinValue;
+
         private readonly DataGridView table = new DataGridView();
-        private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false };
-        private readonly TextBox findBox = new TextBox();
+        private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false, Padding = new Padding(3) };
+        private readonly TextBox findBox = new TextBox { Dock = DockStyle.Fill };
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ViewRepositoryCollection viewCollection = new ViewRepositoryCollection();
         private readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
@@ -39,36 +41,42 @@ namespace DevExpress.XtraGrid
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
+        private IList list;
+        private PropertyDescriptorCollection fields = new PropertyDescriptorCollection(null);
         private bool initializing;
         private bool findPanelVisible;
-        private int focusedRow = -1;
+        private bool loading;
+        private bool dirty;
+        private bool reloadPosted;
+        private int focusedRow = InvalidRowHandle;
 
         public GridControl()
         {
             table.Dock = DockStyle.Fill;
-            table.AutoGenerateColumns = false;
             table.AllowUserToAddRows = false;
             table.AllowUserToDeleteRows = false;
             table.MultiSelect = false;
             table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             table.BackgroundColor = SystemColors.Window;
-            findBox.Dock = DockStyle.Fill;
-            findPanel.Padding = new Padding(3);
             findPanel.Controls.Add(findBox);
             Controls.Add(table);
             Controls.Add(findPanel);
             Controls.Add(footer);
-            findBox.TextChanged += (s, e) => ApplyFilter();
+            findPanel.TabIndex = 0;
+            table.TabIndex = 1;
+            findBox.TextChanged += (s, e) => Reload();
+            findBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down) table.Focus(); };
             table.CellFormatting += OnCellFormatting;
             table.CellMouseClick += OnCellMouseClick;
+            table.CellValueChanged += OnCellValueChanged;
             table.CurrentCellChanged += (s, e) => OnFocusedRowMoved();
-            table.DataBindingComplete += (s, e) => ApplyFilter();
-            table.KeyDown += OnTableKeyDown;
+            table.Sorted += (s, e) => UpdateFooter();
+            table.KeyDown += (s, e) => OnKeyDown(e);
         }
 
         internal DataGridView Table { get { return table; } }
 
-        /// <summary>Raised with the row's list item when a row is clicked or Enter is pressed on it.</summary>
+        /// <summary>Raised with the row's list item when a row is clicked.</summary>
         internal event Action<object> RowChosen;
 
         public ViewRepositoryCollection ViewCollection { get { return viewCollection; } }
@@ -104,7 +112,7 @@ namespace DevExpress.XtraGrid
 
         internal bool FindPanelVisible
         {
-            get { return findPanelVisible; }
+            get { return findPanelVisible || (View != null && View.OptionsFind.AlwaysVisible); }
             set { findPanelVisible = value; RebuildColumns(); }
         }
 
@@ -120,14 +128,51 @@ namespace DevExpress.XtraGrid
             Bind();
         }
 
+        /// <summary>The list shown: the DataSource's list at DataMember, followed when it changes.</summary>
         private void Bind()
         {
             if (initializing)
                 return;
-            table.DataSource = null;
-            table.DataMember = dataMember;
-            table.DataSource = dataSource;
+            var watched = list as IBindingList;
+            if (watched != null)
+                watched.ListChanged -= OnListChanged;
+            list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            var typed = list as ITypedList;
+            fields = typed != null ? typed.GetItemProperties(null)
+                : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : new PropertyDescriptorCollection(null);
+            watched = list as IBindingList;
+            if (watched != null)
+                watched.ListChanged += OnListChanged;
             RebuildColumns();
+        }
+
+        /// <summary>Rows follow the list once the list's changes are done (or at once when asked for).</summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (loading)
+                return;
+            dirty = true;
+            if (IsHandleCreated && !reloadPosted)
+            {
+                reloadPosted = true;
+                BeginInvoke(new Action(() =>
+                {
+                    reloadPosted = false;
+                    EnsureLoaded();
+                }));
+            }
+        }
+
+        private void EnsureLoaded()
+        {
+            if (dirty)
+                Reload();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            Reload();
         }
 
         internal void RebuildColumns()
@@ -135,21 +180,18 @@ namespace DevExpress.XtraGrid
             GridView view = View;
             if (initializing || view == null)
                 return;
-            PropertyDescriptorCollection fields = dataSource == null ? new PropertyDescriptorCollection(null)
-                : ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
             table.Columns.Clear();
             foreach (GridColumn column in view.VisibleColumns)
             {
-                PropertyDescriptor field = fields.Find(column.FieldName ?? "", true);
+                PropertyDescriptor field = fields.Find(column.FieldName, true);
                 bool check = field != null && (field.PropertyType == typeof(bool) || field.PropertyType == typeof(bool?));
                 DataGridViewColumn shown = check ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
-                if (field != null)
-                    shown.DataPropertyName = field.Name;
-                shown.Name = column.Name ?? column.FieldName;
+                shown.Name = column.FieldName;
                 shown.HeaderText = string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
                 shown.ReadOnly = field == null || field.IsReadOnly || !column.OptionsColumn.AllowEdit;
+                shown.SortMode = DataGridViewColumnSortMode.Automatic;
                 shown.Width = column.Width > 0 ? column.Width : 75;
                 shown.FillWeight = shown.Width;
                 shown.Tag = column;
@@ -157,33 +199,63 @@ namespace DevExpress.XtraGrid
             }
             table.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             table.RowHeadersVisible = view.OptionsView.ShowIndicator;
-            findPanel.Visible = findPanelVisible || view.OptionsFind.AlwaysVisible;
-            ApplyFilter();
+            findPanel.Visible = FindPanelVisible;
+            Reload();
         }
 
-        private bool Matches(DataGridViewRow row)
+        private CurrencyManager Manager
         {
-            string find = findPanel.Visible ? findBox.Text.Trim() : "";
-            return find == "" || row.Cells.Cast<DataGridViewCell>().Any(cell =>
-                Convert.ToString(cell.FormattedValue).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0);
+            get { return dataSource == null || BindingContext == null ? null : BindingContext[dataSource, dataMember] as CurrencyManager; }
         }
 
-        /// <summary>Hides the rows that the find text does not match; focus moves to a shown row.</summary>
-        internal void ApplyFilter()
+        private object Value(object item, string fieldName)
         {
-            if (initializing || table.Columns.Count == 0)
-            {
-                UpdateFooter();
+            PropertyDescriptor field = item == null ? null : fields.Find(fieldName ?? "", true);
+            return field == null ? null : field.GetValue(item);
+        }
+
+        private bool Matches(object item, string find)
+        {
+            return find == "" || table.Columns.Cast<DataGridViewColumn>().Any(shown =>
+                ((GridColumn)shown.Tag).DisplayFormat.GetDisplayText(Value(item, shown.Name)).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0);
+        }
+
+        /// <summary>
+        /// Fills the rows again from the list: the items that the find text matches, in the list's
+        /// order or the order of the sorted column; the focus stays on the same item if it is shown.
+        /// </summary>
+        private void Reload()
+        {
+            if (initializing || loading)
                 return;
+            dirty = false;
+            loading = true;
+            try
+            {
+                object focused = FocusedItem;
+                CurrencyManager manager = Manager;
+                if (focused == null && manager != null && manager.Position >= 0 && manager.Position < manager.Count)
+                    focused = manager.Current;
+                table.Rows.Clear();
+                string find = FindPanelVisible ? findBox.Text.Trim() : "";
+                if (list != null && table.Columns.Count > 0)
+                {
+                    for (int i = 0; i < list.Count; i++)
+                    {
+                        object item = list[i];
+                        if (!Matches(item, find))
+                            continue;
+                        int row = table.Rows.Add(table.Columns.Cast<DataGridViewColumn>().Select(shown => Value(item, shown.Name)).ToArray());
+                        table.Rows[row].Tag = i;
+                    }
+                }
+                if (table.SortedColumn != null)
+                    table.Sort(table.SortedColumn, table.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+                DataGridViewRow again = table.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(list[(int)r.Tag], focused));
+                table.CurrentCell = again != null ? again.Cells[0] : table.Rows.Count > 0 ? table.Rows[0].Cells[0] : null;
             }
-            var rows = table.Rows.Cast<DataGridViewRow>().ToList();
-            var shown = new HashSet<DataGridViewRow>(rows.Where(Matches));
-            DataGridViewRow focus = table.CurrentRow != null && shown.Contains(table.CurrentRow) ? table.CurrentRow : rows.FirstOrDefault(shown.Contains);
-            if (focus != table.CurrentRow)
-                table.CurrentCell = focus == null ? null : focus.Cells[0];
-            foreach (DataGridViewRow row in rows)
-                if (row != focus)
-                    row.Visible = shown.Contains(row);
+            finally { loading = false; }
+            OnFocusedRowMoved();
             UpdateFooter();
         }
 
@@ -202,20 +274,11 @@ namespace DevExpress.XtraGrid
 
         private object Summarize(SummaryItemType type, string fieldName)
         {
-            var values = new List<decimal>();
-            int count = 0;
-            foreach (DataGridViewRow row in table.Rows)
-            {
-                if (!row.Visible)
-                    continue;
-                count++;
-                object value = LookUpEditBaseField(row.DataBoundItem, fieldName);
-                if (value != null && !(value is DBNull) && value is IConvertible && !(value is string))
-                    values.Add(Convert.ToDecimal(value, CultureInfo.InvariantCulture));
-            }
+            var values = table.Rows.Cast<DataGridViewRow>().Select(r => Value(list[(int)r.Tag], fieldName))
+                .Where(v => v is IConvertible && !(v is string) && !(v is DBNull)).Select(v => Convert.ToDecimal(v, CultureInfo.InvariantCulture)).ToList();
             switch (type)
             {
-                case SummaryItemType.Count: return count;
+                case SummaryItemType.Count: return table.Rows.Count;
                 case SummaryItemType.Sum: return values.Sum();
                 case SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average();
                 case SummaryItemType.Min: return values.Count == 0 ? (object)null : values.Min();
@@ -224,49 +287,65 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        private static object LookUpEditBaseField(object row, string fieldName)
-        {
-            if (row == null || string.IsNullOrEmpty(fieldName))
-                return null;
-            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
-            return property == null ? null : property.GetValue(row);
-        }
-
-        internal object CellValue(int rowHandle, string fieldName)
-        {
-            if (rowHandle < 0 || rowHandle >= table.Rows.Count)
-                return null;
-            return LookUpEditBaseField(table.Rows[rowHandle].DataBoundItem, fieldName);
-        }
-
         internal object RowItem(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < table.Rows.Count ? table.Rows[rowHandle].DataBoundItem : null;
+            EnsureLoaded();
+            return rowHandle >= 0 && rowHandle < table.Rows.Count ? list[(int)table.Rows[rowHandle].Tag] : null;
         }
+
+        internal object CellValue(int rowHandle, string fieldName) { return Value(RowItem(rowHandle), fieldName); }
+
+        private object FocusedItem { get { return RowItem(FocusedRow); } }
 
         internal int FocusedRow
         {
-            get { return table.CurrentCell == null ? GridControl.InvalidRowHandle : table.CurrentCell.RowIndex; }
+            get
+            {
+                EnsureLoaded();
+                return table.CurrentCell == null ? InvalidRowHandle : table.CurrentCell.RowIndex;
+            }
             set
             {
                 if (value >= 0 && value < table.Rows.Count && table.Columns.Count > 0)
-                    table.CurrentCell = table.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    table.CurrentCell = table.Rows[value].Cells[0];
             }
         }
 
-        internal int VisibleRowCount { get { return table.Rows.GetRowCount(DataGridViewElementStates.Visible); } }
+        internal int VisibleRowCount
+        {
+            get
+            {
+                EnsureLoaded();
+                return table.Rows.Count;
+            }
+        }
 
-        public const int InvalidRowHandle = int.MinValue;
+        internal void ChooseFocused()
+        {
+            if (RowChosen != null && FocusedItem != null)
+                RowChosen(FocusedItem);
+        }
 
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            var column = table.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || View == null || e.RowIndex < 0 || table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            if (View == null || e.RowIndex < 0 || table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                 return;
-            var args = new CustomColumnDisplayTextEventArgs(column, e.RowIndex, e.Value, column.DisplayFormat.GetDisplayText(e.Value));
+            var column = (GridColumn)table.Columns[e.ColumnIndex].Tag;
+            var args = new CustomColumnDisplayTextEventArgs(column, (int)table.Rows[e.RowIndex].Tag, e.Value, column.DisplayFormat.GetDisplayText(e.Value));
             View.RaiseCustomColumnDisplayText(args);
             e.Value = args.DisplayText;
             e.FormattingApplied = true;
+        }
+
+        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (loading || e.RowIndex < 0)
+                return;
+            PropertyDescriptor field = fields.Find(table.Columns[e.ColumnIndex].Name, true);
+            loading = true;
+            try { field.SetValue(RowItem(e.RowIndex), table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value ?? DBNull.Value); }
+            finally { loading = false; }
+            UpdateFooter();
         }
 
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -276,22 +355,18 @@ namespace DevExpress.XtraGrid
             if (View != null)
                 View.RaiseRowClick(new RowClickEventArgs(e, e.RowIndex));
             if (RowChosen != null)
-                RowChosen(table.Rows[e.RowIndex].DataBoundItem);
+                RowChosen(RowItem(e.RowIndex));
         }
 
-        private void OnTableKeyDown(object sender, KeyEventArgs e)
-        {
-            OnKeyDown(e);
-            if (!e.Handled && e.KeyCode == Keys.Enter && RowChosen != null && table.CurrentRow != null)
-            {
-                e.Handled = true;
-                RowChosen(table.CurrentRow.DataBoundItem);
-            }
-        }
-
+        /// <summary>Moves the data source's position to the focused item and raises FocusedRowChanged.</summary>
         private void OnFocusedRowMoved()
         {
+            if (loading)
+                return;
             int row = FocusedRow;
+            CurrencyManager manager = Manager;
+            if (manager != null && row >= 0)
+                manager.Position = (int)table.Rows[row].Tag;
             if (row == focusedRow)
                 return;
             int previous = focusedRow;
