@@ -193,6 +193,17 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemPictureEdit Properties { get { return properties; } }
 
+        /// <summary>The picture, given as an Image or as the bytes of one.</summary>
+        public object EditValue
+        {
+            get { return Image; }
+            set
+            {
+                var bytes = value as byte[];
+                Image = bytes != null ? Image.FromStream(new System.IO.MemoryStream(bytes)) : value as Image;
+            }
+        }
+
         private static PictureBoxSizeMode Mode(PictureSizeMode mode)
         {
             switch (mode)
@@ -222,5 +233,27 @@ namespace DevExpress.XtraTab
 
         public void BeginInit() { }
         public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    /// <summary>A "please wait" panel: its Caption over a running bar.</summary>
+    public class ProgressPanel : Control
+    {
+        private readonly Label caption = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
+
+        public ProgressPanel()
+        {
+            Controls.Add(caption);
+            Controls.Add(new ProgressBar { Dock = DockStyle.Bottom, Height = 8, Style = ProgressBarStyle.Marquee });
+        }
+
+        public string Caption { get { return caption.Text; } set { caption.Text = value; } }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
+        public int BarAnimationElementThickness { get; set; }
+        public System.Drawing.ContentAlignment ContentAlignment { get; set; }
     }
 }

@@ -601,6 +601,7 @@ namespace DevExpress.XtraEditors
     public class SearchLookUpEdit : LookUpEditBase
     {
         public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)base.Properties; } }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 
         protected override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemSearchLookUpEdit(); }
 

@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid
         private readonly DataGridView table = new DataGridView();
         private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false, Padding = new Padding(3) };
         private readonly TextBox findBox = new TextBox { Dock = DockStyle.Fill };
+        private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ViewRepositoryCollection viewCollection = new ViewRepositoryCollection();
         private readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
@@ -47,6 +48,7 @@ namespace DevExpress.XtraGrid
         private bool findPanelVisible;
         private bool loading;
         private bool dirty;
+        private bool fieldsChanged;
         private bool reloadPosted;
         private int focusedRow = InvalidRowHandle;
 
@@ -60,6 +62,7 @@ namespace DevExpress.XtraGrid
             table.BackgroundColor = SystemColors.Window;
             findPanel.Controls.Add(findBox);
             Controls.Add(table);
+            Controls.Add(filterRow);
             Controls.Add(findPanel);
             Controls.Add(footer);
             findPanel.TabIndex = 0;
@@ -72,6 +75,9 @@ namespace DevExpress.XtraGrid
             table.CurrentCellChanged += (s, e) => OnFocusedRowMoved();
             table.Sorted += (s, e) => UpdateFooter();
             table.KeyDown += (s, e) => OnKeyDown(e);
+            table.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            table.Scroll += (s, e) => PlaceFilterBoxes();
+            table.SizeChanged += (s, e) => PlaceFilterBoxes();
         }
 
         internal DataGridView Table { get { return table; } }
@@ -137,13 +143,18 @@ namespace DevExpress.XtraGrid
             if (watched != null)
                 watched.ListChanged -= OnListChanged;
             list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
-            var typed = list as ITypedList;
-            fields = typed != null ? typed.GetItemProperties(null)
-                : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : new PropertyDescriptorCollection(null);
+            RefreshFields();
             watched = list as IBindingList;
             if (watched != null)
                 watched.ListChanged += OnListChanged;
             RebuildColumns();
+        }
+
+        private void RefreshFields()
+        {
+            var typed = list as ITypedList;
+            fields = typed != null ? typed.GetItemProperties(null)
+                : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : new PropertyDescriptorCollection(null);
         }
 
         /// <summary>Rows follow the list once the list's changes are done (or at once when asked for).</summary>
@@ -152,6 +163,8 @@ namespace DevExpress.XtraGrid
             if (loading)
                 return;
             dirty = true;
+            fieldsChanged |= e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorAdded
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged;
             if (IsHandleCreated && !reloadPosted)
             {
                 reloadPosted = true;
@@ -165,7 +178,13 @@ namespace DevExpress.XtraGrid
 
         private void EnsureLoaded()
         {
-            if (dirty)
+            if (fieldsChanged)
+            {
+                fieldsChanged = false;
+                RefreshFields();
+                RebuildColumns();
+            }
+            else if (dirty)
                 Reload();
         }
 
@@ -200,6 +219,21 @@ namespace DevExpress.XtraGrid
             table.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             table.RowHeadersVisible = view.OptionsView.ShowIndicator;
             findPanel.Visible = FindPanelVisible;
+            filterRow.Controls.Clear();
+            filterRow.Visible = view.OptionsView.ShowAutoFilterRow;
+            if (filterRow.Visible)
+                foreach (GridColumn column in view.VisibleColumns.Where(c => c.OptionsFilter.AllowAutoFilter))
+                {
+                    GridColumn filtered = column;
+                    var box = new TextBox { Tag = column, Text = view.AutoFilterText(column) };
+                    box.TextChanged += (s, e) =>
+                    {
+                        view.SetAutoFilter(filtered, box.Text);
+                        Reload();
+                    };
+                    filterRow.Controls.Add(box);
+                }
+            PlaceFilterBoxes();
             Reload();
         }
 
@@ -214,10 +248,31 @@ namespace DevExpress.XtraGrid
             return field == null ? null : field.GetValue(item);
         }
 
+        /// <summary>The auto-filter row's boxes stand over their columns.</summary>
+        private void PlaceFilterBoxes()
+        {
+            foreach (Control box in filterRow.Controls)
+            {
+                DataGridViewColumn shown = table.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == box.Tag);
+                Rectangle place = shown == null ? Rectangle.Empty : table.GetColumnDisplayRectangle(shown.Index, false);
+                box.Bounds = new Rectangle(place.X, 0, place.Width, filterRow.Height);
+                box.Visible = place.Width > 0;
+            }
+        }
+
+        private string DisplayText(object item, GridColumn column)
+        {
+            return column.DisplayFormat.GetDisplayText(Value(item, column.FieldName));
+        }
+
+        /// <summary>An item is shown when one of its cells contains the find text and each auto-filter matches its column.</summary>
         private bool Matches(object item, string find)
         {
-            return find == "" || table.Columns.Cast<DataGridViewColumn>().Any(shown =>
-                ((GridColumn)shown.Tag).DisplayFormat.GetDisplayText(Value(item, shown.Name)).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0);
+            var columns = table.Columns.Cast<DataGridViewColumn>().Select(shown => (GridColumn)shown.Tag).ToList();
+            return (find == "" || columns.Any(c => DisplayText(item, c).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                && View.AutoFilters.All(f => f.Key.OptionsFilter.AutoFilterCondition == AutoFilterCondition.Contains
+                    ? DisplayText(item, f.Key).IndexOf(f.Value, StringComparison.CurrentCultureIgnoreCase) >= 0
+                    : DisplayText(item, f.Key).StartsWith(f.Value, StringComparison.CurrentCultureIgnoreCase));
         }
 
         /// <summary>
@@ -376,6 +431,16 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    public class GridFormatRule
+    {
+        public string Name { get; set; }
+        public DevExpress.XtraEditors.FormatConditionRuleContains Rule { get; set; }
+    }
+
+    public class GridFormatRuleCollection : Collection<GridFormatRule>
+    {
+    }
+
     public class ViewRepositoryCollection : Collection<BaseView>
     {
         public void AddRange(BaseView[] views)
@@ -487,6 +552,16 @@ namespace DevExpress.XtraGrid.Views.Base
         }
     }
 
+    public class ViewFilter
+    {
+        private readonly DevExpress.XtraGrid.Views.Grid.GridView view;
+
+        internal ViewFilter(DevExpress.XtraGrid.Views.Grid.GridView view) { this.view = view; }
+
+        /// <summary>Drops the column filters (the auto-filter row's texts).</summary>
+        public void Clear() { view.ClearAutoFilters(); }
+    }
+
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
         public CustomColumnDisplayTextEventArgs(GridColumn column, int listSourceRowIndex, object value, string displayText)
@@ -564,13 +639,35 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraEditors.FindMode FindMode { get; set; }
     }
 
+    public class GridOptionsFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool ShowAllTableValuesInFilterPopup { get; set; }
+        public int ColumnFilterPopupRowCount { get; set; }
+        public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
+    }
+
+    public class GridOptionsDetail
+    {
+        public bool EnableMasterViewMode { get; set; } = true;
+        public bool EnableDetailToolTip { get; set; }
+    }
+
+    public class GridOptionsPrint
+    {
+        public bool PrintDetails { get; set; }
+        public bool PrintFilterInfo { get; set; }
+        public bool PrintPreview { get; set; }
+        public bool PrintSelectedRowsOnly { get; set; }
+    }
+
     public class GridOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; }
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool InvertSelection { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
+        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
     }
 
@@ -588,16 +685,48 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         private readonly GridColumnCollection columns;
+        private readonly Dictionary<GridColumn, string> autoFilters = new Dictionary<GridColumn, string>();
 
         public GridView()
         {
             columns = new GridColumnCollection(this);
+            ActiveFilter = new ViewFilter(this);
+        }
+
+        public ViewFilter ActiveFilter { get; private set; }
+
+        internal IEnumerable<KeyValuePair<GridColumn, string>> AutoFilters { get { return autoFilters; } }
+
+        internal string AutoFilterText(GridColumn column)
+        {
+            string text;
+            return autoFilters.TryGetValue(column, out text) ? text : "";
+        }
+
+        internal void SetAutoFilter(GridColumn column, string text)
+        {
+            if (text == "")
+                autoFilters.Remove(column);
+            else
+                autoFilters[column] = text;
+        }
+
+        internal void ClearAutoFilters()
+        {
+            autoFilters.Clear();
+            LayoutChanged();
         }
 
         public GridColumnCollection Columns { get { return columns; } }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+        public string ViewCaption { get; set; }
+        public string GroupPanelText { get; set; }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get; set; }
@@ -649,6 +778,13 @@ namespace DevExpress.XtraGrid.Columns
     public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
     public enum ColumnFilterPopupMode { Default, Classic, Excel, DateSmart, DateAlt, CheckedList }
 
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowAutoFilter { get; set; } = true;
+        public AutoFilterCondition AutoFilterCondition { get; set; }
+    }
+
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
@@ -668,6 +804,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public int MaxWidth { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();

@@ -12,11 +12,19 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight, LeftCenter }
     public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
     public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
     public enum RadioGroupItemsLayout { Default, Column, Flow }
-    public enum FindMode { Default, Always, FindClick }
+    public enum FindMode { Default, Always, FindClick, FindFilterOrHighlightAsYouType }
+
+    /// <summary>A conditional look for grid cells; its Values are matched by nothing here, as looks change nothing.</summary>
+    public class FormatConditionRuleContains
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public string PredefinedName { get; set; }
+        public System.Collections.IList Values { get; set; }
+    }
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -371,6 +379,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
         public StyleIndeterminate NullStyle { get; set; }
+        public int RadioGroupIndex { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

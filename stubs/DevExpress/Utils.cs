@@ -40,6 +40,7 @@ namespace DevExpress.Utils
         public FontStyle FontStyleDelta { get; set; }
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Image Image { get; set; }
         public AppearanceOptions Options { get { return options; } }

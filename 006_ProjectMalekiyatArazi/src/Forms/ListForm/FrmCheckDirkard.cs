@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using ProjectMalekiyatArazi.BaseForm;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Globalization;
 using BehComponents;
 

@@ -6,7 +6,6 @@ using ProjectMalekiyatArazi.BaseForm;
 using ProjectMalekiyatArazi.Functions;
 using DevExpress.XtraEditors;
 using BehComponents;
-using DevExpress.XtraSplashScreen;
 
 namespace ProjectMalekiyatArazi.Forms.ListForm
 {
