@@ -1,6 +1,6 @@
 // Stand-in for the DevExpress WinForms library (not served by any registry): the bar manager and
 // the pop-up menu that a DropDownButton opens. A PopupMenu shows its links as a context menu;
-// choosing an item raises the item's ItemClick and the manager's. Looks are plain settings.
+// choosing an item raises the item's ItemClick. Looks are plain settings.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -20,14 +20,9 @@ namespace DevExpress.XtraBars
 {
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link)
-        {
-            Item = item;
-            Link = link;
-        }
+        public ItemClickEventArgs(BarItem item) { Item = item; }
 
         public BarItem Item { get; private set; }
-        public BarItemLink Link { get; private set; }
     }
 
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
@@ -50,50 +45,27 @@ namespace DevExpress.XtraBars
         public string Caption { get; set; }
         public int Id { get; set; }
         public string Name { get; set; }
-        public BarManager Manager { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public BarItemAppearance ItemAppearance { get; } = new BarItemAppearance();
         public event ItemClickEventHandler ItemClick;
 
-        internal void PerformClick(BarItemLink link)
+        internal void PerformClick()
         {
-            var e = new ItemClickEventArgs(this, link);
             if (ItemClick != null)
-                ItemClick(this, e);
-            if (Manager != null)
-                Manager.RaiseItemClick(e);
+                ItemClick(this, new ItemClickEventArgs(this));
         }
-    }
-
-    public class BarButtonItem : BarItem
-    {
     }
 
     public class BarSubItem : BarItem
     {
         public DefaultBoolean AllowDrawArrow { get; set; }
-        public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-    }
-
-    public class BarItemLink
-    {
-        internal BarItemLink(BarItem item) { Item = item; }
-
-        public BarItem Item { get; private set; }
     }
 
     public class LinkPersistInfo
     {
-        public LinkPersistInfo(BarItem item) : this(item, false) { }
-
-        public LinkPersistInfo(BarItem item, bool beginGroup)
-        {
-            Item = item;
-            BeginGroup = beginGroup;
-        }
+        public LinkPersistInfo(BarItem item) { Item = item; }
 
         public BarItem Item { get; private set; }
-        public bool BeginGroup { get; private set; }
     }
 
     public class LinksInfo : Collection<LinkPersistInfo>
@@ -128,21 +100,9 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
         public Font DockWindowTabFont { get; set; }
         public DefaultBoolean RightToLeft { get; set; }
-        public event ItemClickEventHandler ItemClick;
 
         public void BeginInit() { }
-
-        public void EndInit()
-        {
-            foreach (BarItem item in items)
-                item.Manager = this;
-        }
-
-        internal void RaiseItemClick(ItemClickEventArgs e)
-        {
-            if (ItemClick != null)
-                ItemClick(this, e);
-        }
+        public void EndInit() { }
     }
 
     /// <summary>An edge of the form where bars would dock; it holds no bars here.</summary>
@@ -167,26 +127,15 @@ namespace DevExpress.XtraBars
         public void ShowPopup(Control control, Point location)
         {
             var menu = new ContextMenuStrip { RightToLeft = control.RightToLeft };
-            AddLinks(menu.Items, LinksPersistInfo);
-            menu.Closed += (s, e) => control.BeginInvoke(new Action(menu.Dispose));
-            menu.Show(control, location);
-        }
-
-        private static void AddLinks(ToolStripItemCollection target, LinksInfo links)
-        {
-            foreach (LinkPersistInfo link in links)
+            foreach (LinkPersistInfo link in LinksPersistInfo)
             {
-                if (link.BeginGroup && target.Count > 0)
-                    target.Add(new ToolStripSeparator());
                 BarItem item = link.Item;
                 var entry = new ToolStripMenuItem(item.Caption, item.ImageOptions.Image);
-                var sub = item as BarSubItem;
-                if (sub != null && sub.LinksPersistInfo.Count > 0)
-                    AddLinks(entry.DropDownItems, sub.LinksPersistInfo);
-                else
-                    entry.Click += (s, e) => item.PerformClick(new BarItemLink(item));
-                target.Add(entry);
+                entry.Click += (s, e) => item.PerformClick();
+                menu.Items.Add(entry);
             }
+            menu.Closed += (s, e) => control.BeginInvoke(new Action(menu.Dispose));
+            menu.Show(control, location);
         }
     }
 }

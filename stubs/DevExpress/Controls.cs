@@ -28,7 +28,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 autoSizeMode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                AutoSize = value == LabelAutoSizeMode.Horizontal;
             }
         }
     }
@@ -91,17 +91,11 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get { return properties; } }
-
-        public object EditValue
-        {
-            get { return Checked; }
-            set { Checked = value != null && !(value is DBNull) && Convert.ToBoolean(value); }
-        }
     }
 
     /// <summary>
     /// A row of radio buttons, one per Properties.Items entry. A person's click raises ParseEditValue
-    /// with the chosen item's value, after SelectedIndex has moved to it.
+    /// with the chosen item's value, after SelectedIndex has moved to it (and SelectedIndexChanged).
     /// </summary>
     public class RadioGroup : Control
     {
@@ -116,7 +110,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemRadioGroup Properties { get { return properties; } }
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
 
         public int SelectedIndex
@@ -133,18 +126,6 @@ namespace DevExpress.XtraEditors
                 setting = false;
                 if (SelectedIndexChanged != null)
                     SelectedIndexChanged(this, EventArgs.Empty);
-                if (EditValueChanged != null)
-                    EditValueChanged(this, EventArgs.Empty);
-            }
-        }
-
-        public object EditValue
-        {
-            get { return selectedIndex < 0 ? null : properties.Items[selectedIndex].Value; }
-            set
-            {
-                RadioGroupItem item = properties.Items.FirstOrDefault(i => TextEdit.SameValue(i.Value, value));
-                SelectedIndex = item == null ? -1 : properties.Items.IndexOf(item);
             }
         }
 
@@ -161,7 +142,7 @@ namespace DevExpress.XtraEditors
                         return;
                     SelectedIndex = index;
                     if (ParseEditValue != null)
-                        ParseEditValue(this, new ConvertEditValueEventArgs(EditValue));
+                        ParseEditValue(this, new ConvertEditValueEventArgs());
                 };
                 Controls.Add(button);
             }
@@ -186,11 +167,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemPictureEdit properties = new RepositoryItemPictureEdit();
 
-        public PictureEdit()
-        {
-            properties.Changed += (s, e) => SizeMode = Mode(properties.SizeMode);
-        }
-
         public RepositoryItemPictureEdit Properties { get { return properties; } }
 
         /// <summary>The picture, given as an Image or as the bytes of one.</summary>
@@ -204,16 +180,6 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        private static PictureBoxSizeMode Mode(PictureSizeMode mode)
-        {
-            switch (mode)
-            {
-                case PictureSizeMode.Clip: return PictureBoxSizeMode.Normal;
-                case PictureSizeMode.Zoom:
-                case PictureSizeMode.Squeeze: return PictureBoxSizeMode.Zoom;
-                default: return PictureBoxSizeMode.StretchImage;
-            }
-        }
     }
 }
 

@@ -277,10 +277,8 @@ namespace DevExpress.XtraEditors
                 return button.Caption;
             switch (button.Kind)
             {
-                case ButtonPredefines.Combo:
-                case ButtonPredefines.DropDown: return "▾";
+                case ButtonPredefines.Combo: return "▾";
                 case ButtonPredefines.Delete:
-                case ButtonPredefines.Close:
                 case ButtonPredefines.Clear: return "×";
                 case ButtonPredefines.Search: return "?";
                 case ButtonPredefines.Redo: return "↻";
@@ -341,8 +339,6 @@ namespace DevExpress.XtraEditors
 
         protected override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemPopupBase(); }
 
-        internal bool IsPopupOpen { get { return popup != null; } }
-
         public void ShowPopup()
         {
             Form form = FindForm();
@@ -392,7 +388,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnClickButton(EditorButton button)
         {
-            if (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.DropDown)
+            if (button.Kind == ButtonPredefines.Combo)
                 ShowPopup();
             else
                 base.OnClickButton(button);

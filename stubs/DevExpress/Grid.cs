@@ -22,7 +22,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum }
 }
 
 namespace DevExpress.XtraGrid
@@ -50,7 +50,6 @@ namespace DevExpress.XtraGrid
         private bool dirty;
         private bool fieldsChanged;
         private bool reloadPosted;
-        private int focusedRow = InvalidRowHandle;
 
         public GridControl()
         {
@@ -321,25 +320,16 @@ namespace DevExpress.XtraGrid
             if (view != null && view.OptionsView.ShowFooter)
                 foreach (GridColumn column in view.VisibleColumns)
                     foreach (GridSummaryItem item in column.Summary)
-                        if (item.SummaryType != SummaryItemType.None)
-                            texts.Add(item.GetDisplayText(Summarize(item.SummaryType, string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName)));
+                        texts.Add(item.GetDisplayText(Sum(string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName)));
             footer.Text = string.Join("    ", texts);
             footer.Visible = texts.Count > 0;
         }
 
-        private object Summarize(SummaryItemType type, string fieldName)
+        /// <summary>The sum of a field over the rows shown (the only summary the screens ask for).</summary>
+        private decimal Sum(string fieldName)
         {
-            var values = table.Rows.Cast<DataGridViewRow>().Select(r => Value(list[(int)r.Tag], fieldName))
-                .Where(v => v is IConvertible && !(v is string) && !(v is DBNull)).Select(v => Convert.ToDecimal(v, CultureInfo.InvariantCulture)).ToList();
-            switch (type)
-            {
-                case SummaryItemType.Count: return table.Rows.Count;
-                case SummaryItemType.Sum: return values.Sum();
-                case SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average();
-                case SummaryItemType.Min: return values.Count == 0 ? (object)null : values.Min();
-                case SummaryItemType.Max: return values.Count == 0 ? (object)null : values.Max();
-                default: return null;
-            }
+            return table.Rows.Cast<DataGridViewRow>().Select(r => Value(list[(int)r.Tag], fieldName))
+                .Where(v => v is IConvertible && !(v is string) && !(v is DBNull)).Sum(v => Convert.ToDecimal(v, CultureInfo.InvariantCulture));
         }
 
         internal object RowItem(int rowHandle)
@@ -413,21 +403,13 @@ namespace DevExpress.XtraGrid
                 RowChosen(RowItem(e.RowIndex));
         }
 
-        /// <summary>Moves the data source's position to the focused item and raises FocusedRowChanged.</summary>
+        /// <summary>Moves the data source's position to the focused item, as a person's click does.</summary>
         private void OnFocusedRowMoved()
         {
-            if (loading)
-                return;
             int row = FocusedRow;
             CurrencyManager manager = Manager;
-            if (manager != null && row >= 0)
+            if (!loading && manager != null && row >= 0)
                 manager.Position = (int)table.Rows[row].Tag;
-            if (row == focusedRow)
-                return;
-            int previous = focusedRow;
-            focusedRow = row;
-            if (View != null)
-                View.RaiseFocusedRowChanged(new FocusedRowChangedEventArgs(previous, row));
         }
     }
 
@@ -482,8 +464,6 @@ namespace DevExpress.XtraGrid
 
     public class GridSummaryItem
     {
-        public GridSummaryItem() { DisplayFormat = ""; }
-
         public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
         {
             SummaryType = summaryType;
@@ -505,8 +485,6 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
-
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
             : base(summaryType, fieldName, displayFormat) { }
     }
@@ -545,7 +523,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
         public void EndInit() { LayoutChanged(); }
 
-        public void LayoutChanged()
+        internal void LayoutChanged()
         {
             if (gridControl != null)
                 gridControl.RebuildColumns();
@@ -580,25 +558,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; private set; }
-        public int FocusedRowHandle { get; private set; }
-    }
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum DrawFocusRectStyle { RowFocus }
+    public enum GridMultiSelectMode { CheckBoxRowSelect }
 
     public class RowClickEventArgs : MouseEventArgs
     {
@@ -677,7 +642,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject RowSeparator { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
@@ -733,7 +697,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public event RowClickEventHandler RowClick;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         internal IEnumerable<GridColumn> VisibleColumns
         {
@@ -750,16 +713,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The focused row's list item (a DataRowView for data tables), or null.</summary>
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
-
-        public object GetRow(int rowHandle) { return GridControl == null ? null : GridControl.RowItem(rowHandle); }
+        public object GetFocusedRow() { return GridControl == null ? null : GridControl.RowItem(FocusedRowHandle); }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             return GridControl == null ? null : GridControl.CellValue(rowHandle, fieldName);
         }
-
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
 
         internal void PopulateColumns(PropertyDescriptorCollection fields)
         {
@@ -769,14 +728,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void RaiseRowClick(RowClickEventArgs e) { if (RowClick != null) RowClick(this, e); }
         internal void RaiseCustomColumnDisplayText(CustomColumnDisplayTextEventArgs e) { if (CustomColumnDisplayText != null) CustomColumnDisplayText(this, e); }
-        internal void RaiseFocusedRowChanged(FocusedRowChangedEventArgs e) { if (FocusedRowChanged != null) FocusedRowChanged(this, e); }
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
-    public enum ColumnFilterPopupMode { Default, Classic, Excel, DateSmart, DateAlt, CheckedList }
+    public enum AutoFilterCondition { Default, Contains }
+    public enum ColumnFilterPopupMode { Classic, Excel, CheckedList }
 
     public class OptionsColumnFilter
     {
@@ -810,16 +768,6 @@ namespace DevExpress.XtraGrid.Columns
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridColumnSummaryItemCollection Summary { get { return summary; } }
-
-        public GridColumnSummaryItem SummaryItem
-        {
-            get
-            {
-                if (summary.Count == 0)
-                    summary.Add(new GridColumnSummaryItem());
-                return (GridColumnSummaryItem)summary[0];
-            }
-        }
 
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }

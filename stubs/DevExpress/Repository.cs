@@ -12,11 +12,11 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight, LeftCenter }
-    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-    public enum RadioGroupItemsLayout { Default, Column, Flow }
-    public enum FindMode { Default, Always, FindClick, FindFilterOrHighlightAsYouType }
+    public enum ImageLocation { MiddleCenter, MiddleLeft, MiddleRight, TopCenter, LeftCenter }
+    public enum ImageAlignToText { LeftCenter, RightCenter, TopCenter }
+    public enum LabelAutoSizeMode { Horizontal, None, Vertical }
+    public enum RadioGroupItemsLayout { Default, Flow }
+    public enum FindMode { Always, FindFilterOrHighlightAsYouType }
 
     /// <summary>A conditional look for grid cells; its Values are matched by nothing here, as looks change nothing.</summary>
     public class FormatConditionRuleContains
@@ -29,7 +29,7 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, DateTime, DateTimeAdvancingCaret, Numeric, RegEx, Regular, Simple, Custom }
+    public enum MaskType { None, Numeric }
 
     public class MaskProperties
     {
@@ -48,12 +48,11 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Default }
+    public enum BorderStyles { Default, NoBorder, Simple, UltraFlat, Style3D }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, OK, Plus, Minus, Redo, Undo, Delete, Ellipsis, Combo, DropDown, SpinUp, SpinDown, SpinRight, SpinLeft, Search, Clear, Separator }
+    public enum ButtonPredefines { Glyph, Combo, Delete, Ellipsis, Redo, Search, Clear }
     public enum StyleIndeterminate { Unchecked, Grayed, Inactive }
-    public enum CameraMenuItemVisibility { Auto, Always, Never }
-    public enum PictureSizeMode { Clip, Stretch, Zoom, StretchHorizontal, StretchVertical, Squeeze }
+    public enum CameraMenuItemVisibility { Auto }
 
     public class EditorButton
     {
@@ -61,8 +60,6 @@ namespace DevExpress.XtraEditors.Controls
         private bool enabled = true;
         private bool visible = true;
         private string caption = "";
-
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
 
         public EditorButton(ButtonPredefines kind) { Kind = kind; Width = -1; }
 
@@ -77,9 +74,6 @@ namespace DevExpress.XtraEditors.Controls
             this.visible = visible;
             IsLeft = isLeft;
             Image = image;
-            ToolTip = toolTip;
-            Tag = tag;
-            SuperTip = superTip;
         }
 
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft,
@@ -98,9 +92,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; }
         public bool IsLeft { get; set; }
         public Image Image { get; set; }
-        public string ToolTip { get; set; }
-        public object Tag { get; set; }
-        public SuperToolTip SuperTip { get; set; }
         public string Caption { get { return caption; } set { caption = value ?? ""; OnChanged(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; OnChanged(); } }
         public bool Visible { get { return visible; } set { visible = value; OnChanged(); } }
@@ -125,21 +116,6 @@ namespace DevExpress.XtraEditors.Controls
             OnChanged(this, EventArgs.Empty);
         }
 
-        protected override void RemoveItem(int index)
-        {
-            this[index].Changed -= OnChanged;
-            base.RemoveItem(index);
-            OnChanged(this, EventArgs.Empty);
-        }
-
-        protected override void ClearItems()
-        {
-            foreach (EditorButton button in this)
-                button.Changed -= OnChanged;
-            base.ClearItems();
-            OnChanged(this, EventArgs.Empty);
-        }
-
         private void OnChanged(object sender, EventArgs e) { if (Changed != null) Changed(this, e); }
     }
 
@@ -154,63 +130,36 @@ namespace DevExpress.XtraEditors.Controls
 
     public class ConvertEditValueEventArgs : EventArgs
     {
-        public ConvertEditValueEventArgs(object value) { Value = value; }
-
-        public object Value { get; set; }
-        public bool Handled { get; set; }
     }
 
     public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
 
     public class ComboBoxItemCollection : Collection<object>
     {
-        internal event EventHandler Changed;
-
         public void AddRange(object[] items)
         {
             foreach (object item in items)
                 Add(item);
         }
-
-        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); OnChanged(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
-        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
-        protected override void SetItem(int index, object item) { base.SetItem(index, item); OnChanged(); }
-
-        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
     }
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() : this("", "") { }
-
-        public LookUpColumnInfo(string fieldName, string caption)
+        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
+            bool visible, HorzAlignment alignment)
         {
             FieldName = fieldName;
             Caption = caption;
-            Visible = true;
-        }
-
-        public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
-            bool visible, HorzAlignment alignment)
-            : this(fieldName, caption)
-        {
-            Width = width;
             Visible = visible;
-            FormatType = formatType;
-            FormatString = formatString;
         }
 
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString,
             bool visible, HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder, DefaultBoolean allowSort)
             : this(fieldName, caption, width, formatType, formatString, visible, alignment) { }
 
-        public string FieldName { get; set; }
-        public string Caption { get; set; }
-        public int Width { get; set; }
-        public bool Visible { get; set; }
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
+        public string FieldName { get; private set; }
+        public string Caption { get; private set; }
+        public bool Visible { get; private set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
@@ -224,16 +173,9 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
+        public RadioGroupItem(object value, string description) { Description = description; }
 
-        public RadioGroupItem(object value, string description)
-        {
-            Value = value;
-            Description = description;
-        }
-
-        public object Value { get; set; }
-        public string Description { get; set; }
+        public string Description { get; private set; }
     }
 
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
@@ -246,17 +188,18 @@ namespace DevExpress.XtraEditors.Controls
                 Add(item);
         }
 
-        protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); OnChanged(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
-        protected override void ClearItems() { base.ClearItems(); OnChanged(); }
-
-        private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
+        protected override void InsertItem(int index, RadioGroupItem item)
+        {
+            base.InsertItem(index, item);
+            if (Changed != null)
+                Changed(this, EventArgs.Empty);
+        }
     }
 }
 
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder { None }
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -290,14 +233,12 @@ namespace DevExpress.XtraEditors.Repository
     {
         private readonly MaskProperties mask = new MaskProperties();
         private readonly FormatInfo displayFormat = new FormatInfo();
-        private readonly FormatInfo editFormat = new FormatInfo();
         private int maxLength;
 
         public RepositoryItemTextEdit() { mask.Changed += (s, e) => OnChanged(); }
 
         public MaskProperties Mask { get { return mask; } }
         public FormatInfo DisplayFormat { get { return displayFormat; } }
-        public FormatInfo EditFormat { get { return editFormat; } }
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
@@ -341,8 +282,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
         private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
-
-        public RepositoryItemComboBox() { items.Changed += (s, e) => OnChanged(); }
 
         public ComboBoxItemCollection Items { get { return items; } }
     }
@@ -395,9 +334,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        private PictureSizeMode sizeMode;
-
-        public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnChanged(); } }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
         public double ZoomAccelerationFactor { get; set; }
     }

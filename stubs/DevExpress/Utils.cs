@@ -8,11 +8,10 @@ using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum VertAlignment { Default, Top, Center, Bottom }
-    public enum WordWrap { Default, Wrap, NoWrap }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Near, Center, Far }
+    public enum VertAlignment { Center, Top }
+    public enum FormatType { None, Numeric }
+    public enum DefaultBoolean { True, False }
 
     public class AppearanceOptions
     {
@@ -28,7 +27,6 @@ namespace DevExpress.Utils
     {
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
-        public WordWrap WordWrap { get; set; }
     }
 
     public class AppearanceObject
@@ -70,27 +68,19 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-
-        public Keys Key { get; private set; }
+        public KeyShortcut(Keys key) { }
     }
 
     public class ToolTipItem
     {
-        private readonly AppearanceObject appearance = new AppearanceObject();
-
         public string Text { get; set; }
-        public Image Image { get; set; }
         public int LeftIndent { get; set; }
-        public AppearanceObject Appearance { get { return appearance; } }
     }
 
     public class ToolTipTitleItem : ToolTipItem
     {
-    }
-
-    public class ToolTipSeparatorItem : ToolTipItem
-    {
+        public Image Image { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class SuperToolTip
