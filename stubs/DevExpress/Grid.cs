@@ -200,7 +200,10 @@ namespace DevExpress.XtraGrid
                 return;
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
-            table.Columns.Clear();
+            bool wasLoading = loading;
+            loading = true;     // clearing moves the current cell, which must not reload the rows meanwhile
+            try { table.Columns.Clear(); }
+            finally { loading = wasLoading; }
             foreach (GridColumn column in view.VisibleColumns)
             {
                 PropertyDescriptor field = fields.Find(column.FieldName, true);
