@@ -205,7 +205,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                         this.pictureBox.Invalidate();
 
                         // The Bitmap keeps the image file open while it is shown.
-                        Bitmap Picture = new Bitmap(BaseForm.BaseForm.appPath + "\\Picture\\" + rw.ImageOzvName);
+                        Bitmap Picture = new Bitmap(Path.GetFullPath(BaseForm.BaseForm.appPath + "\\Picture\\" + rw.ImageOzvName));
                         pictureBox.Image = Picture;
                     }
                     txtLogoName.Text = rw.ImageOzvName;
@@ -352,7 +352,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
 
             // The default picture must exist in the picture folder, otherwise the Bitmap
             // constructor throws.
-            Bitmap Picture = new Bitmap(BaseForm.BaseForm.appPath + "\\Picture\\NotPicture.jpg");
+            Bitmap Picture = new Bitmap(Path.GetFullPath(BaseForm.BaseForm.appPath + "\\Picture\\NotPicture.jpg"));
             pictureBox.Image = Picture;
             // FileName becomes the bare default file name so a save stores that name.
             FileName = Path.GetFileName(BaseForm.BaseForm.appPath + "\\Picture\\NotPicture.jpg");
@@ -390,7 +390,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 if (BaseForm.BaseForm.SelFormSelect == 0)
                 {
                     File = BaseForm.BaseForm.appPath + "\\Picture\\NotPicture.jpg";
-                    Bitmap Picture = new Bitmap(File);
+                    Bitmap Picture = new Bitmap(Path.GetFullPath(File));
                     pictureBox.Image = Picture;
                     FileName = Path.GetFileName(File);
                     clearPictrure = 0;

@@ -1,0 +1,232 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters;
+using ProjectBodybuilding.Forms.AddEditForm;
+using ProjectBodybuilding.Forms.ListForm;
+using Stimulsoft.Report;
+using Xunit;
+using Statics = ProjectMalekiyatArazi.BaseForm.BaseForm;
+
+namespace MISProject1.Tests
+{
+    /// <summary>The gym screens: fee tables, members, payments, a member's statement and the tuitions falling due.</summary>
+    public class GymTests
+    {
+        private static readonly PersianCalendar Calendar = new PersianCalendar();
+        private static readonly string Year = Calendar.GetYear(DateTime.Now).ToString();
+
+        public GymTests()
+        {
+            Statics.appPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+        }
+
+        private static string Persian(DateTime day)
+        {
+            return Calendar.GetYear(day) + "/" + Calendar.GetMonth(day).ToString("00") + "/" + Calendar.GetDayOfMonth(day).ToString("00");
+        }
+
+        private static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Call(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
+        }
+
+        private static void Click(object form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        private static void ClickRow(object form, int row)
+        {
+            Get<GridView>(form, "gridView1").FocusedRowHandle = row;
+            Call(form, "gridView1_RowClick");
+        }
+
+        /// <summary>Lets the windows take their pending work (grid reloads, timers) until the condition holds.</summary>
+        private static bool Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                Application.DoEvents();
+                if (done())
+                    return true;
+                Thread.Sleep(20);
+            }
+            return false;
+        }
+
+        private static DataRow[] Rows(object form)
+        {
+            var grid = Get<GridView>(form, "gridView1");
+            return Enumerable.Range(0, grid.RowCount).Select(i =>
+            {
+                grid.FocusedRowHandle = i;
+                return ((DataRowView)grid.GetFocusedRow()).Row;
+            }).ToArray();
+        }
+
+        /// <summary>Answers every message with <paramref name="answer"/> while running <paramref name="act"/>; gives the messages' texts.</summary>
+        private static List<string> Answering(DialogResult answer, Action act)
+        {
+            var texts = new List<string>();
+            XtraMessageBox.TestAnswer = dialog =>
+            {
+                texts.Add(Texts(dialog).First());
+                return answer;
+            };
+            try { act(); }
+            finally { XtraMessageBox.TestAnswer = null; }
+            return texts;
+        }
+
+        private static IEnumerable<string> Texts(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is Label)
+                    yield return child.Text;
+                foreach (string text in Texts(child))
+                    yield return text;
+            }
+        }
+
+        /// <summary>Acts on the <typeparamref name="T"/> dialog once it is shown, then closes it if it is still open.</summary>
+        private static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialog == null)
+                    return;
+                Application.Idle -= idle;
+                try { act(dialog); }
+                finally
+                {
+                    if (!dialog.IsDisposed && dialog.Visible)
+                        dialog.Close();
+                }
+            };
+            Application.Idle += idle;
+        }
+
+        /// <summary>The rows of each data source that the print preview lists.</summary>
+        private static Dictionary<string, int> Printing(Action print)
+        {
+            var shown = new Dictionary<string, int>();
+            StiReport.TestShown = viewer =>
+            {
+                foreach (var grid in viewer.Controls[0].Controls.OfType<DataGridView>())
+                    shown[grid.Name] = ((DataTable)grid.DataSource).Rows.Count;
+            };
+            try { print(); }
+            finally { StiReport.TestShown = null; }
+            return shown;
+        }
+
+        private static long NewMember(string name = "علی رضایی", string code = "0012345679")
+        {
+            new tblOzvTableAdapter().InsertQuery(name, "مرد / پسر", code, "1370/05/10", "", "09121234567", Year + "/01/05", "", true, "NotPicture.jpg");
+            return 2;
+        }
+
+        private static void PricesOfThisYear()
+        {
+            int year = int.Parse(Year);
+            new tblShahriyeTableAdapter().InsertQuery("یک ماهه", 500000, year);
+            new tblBimeTableAdapter().InsertQuery(100000, year);
+            new tblOtherKhadamatTableAdapter().InsertQuery(30000, year);
+        }
+
+        private static void Pay(long member, string date, string dateNext, long amount = 500000)
+        {
+            new tblPardakhtiHaTableAdapter().InsertQuery(member, 1, 1, 1, 1, 2, amount, date, dateNext, 1, "", int.Parse(Year), "ندارد", false, 1, amount, 0);
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmShahriye))]
+        [InlineData(typeof(FrmBime))]
+        [InlineData(typeof(FrmTamrin))]
+        [InlineData(typeof(FrmBarnameVarzeshi))]
+        [InlineData(typeof(FrmKhadamat))]
+        public void FeeScreenSetsThisYearsPriceThenChangesAndDeletesIt(Type screen)
+        {
+            FreshDataBase.Create();
+            Ui.Run(() => Answering(DialogResult.Yes, () =>
+            {
+                using (var form = (Form)Activator.CreateInstance(screen))
+                {
+                    form.Show();
+                    Get<TextEdit>(form, "txtMablag").Text = "500000";
+                    Get<TextEdit>(form, "txtSaleMali").Text = Year;
+                    Click(form, "btnSave");
+                    var row = Assert.Single(Rows(form));     // the "none" row 1 is not listed
+                    Assert.Contains(500000L, row.ItemArray);
+                    Assert.Contains(int.Parse(Year), row.ItemArray);
+
+                    ClickRow(form, 0);
+                    Get<TextEdit>(form, "txtMablag").Text = "600000";
+                    Click(form, "btnEdit");
+                    Assert.Contains(600000L, Assert.Single(Rows(form)).ItemArray);
+
+                    ClickRow(form, 0);
+                    Click(form, "btnDelete");
+                    Assert.Empty(Rows(form));
+                }
+            }));
+        }
+
+        [Fact]
+        public void MemberIsRegisteredChangedAndDeletedFromTheMemberList()
+        {
+            FreshDataBase.Create();
+            Ui.Run(() => Answering(DialogResult.Yes, () =>
+            {
+                using (var list = new FrmListOzv())
+                {
+                    list.Show();
+                    WhenShown<FrmOzv>(form =>
+                    {
+                        Get<TextEdit>(form, "txtName").Text = "علی رضایی";
+                        Get<TextEdit>(form, "txtCodeMeli").Text = "0012345679";
+                        Get<TextEdit>(form, "txtDateTavalod").Text = "1370/05/10";
+                        Get<TextEdit>(form, "txtmob").Text = "09121234567";
+                        Click(form, "btnSave");
+                    });
+                    Click(list, "btnAdd");
+                    Assert.True(Pump(() => Rows(list).Length == 1));
+                    DataRow member = Rows(list)[0];
+                    Assert.Equal(new object[] { "علی رضایی", "0012345679", Persian(DateTime.Now), "NotPicture.jpg" },
+                        new[] { member["FLName"], member["CodeMeli"], member["DateOzviyat"], member["ImageOzvName"] });
+
+                    ClickRow(list, 0);
+                    WhenShown<FrmOzv>(form =>
+                    {
+                        Assert.Equal("0012345679", Get<TextEdit>(form, "txtCodeMeli").Text);
+                        Get<TextEdit>(form, "txtmob").Text = "09350000000";
+                        Click(form, "btnEdit");
+                    });
+                    Click(list, "btnEdit");
+                    Assert.True(Pump(() => Rows(list).Single()["Mobile"].Equals("09350000000")));
+
+                    ClickRow(list, 0);
+                    WhenShown<FrmOzv>(form => Click(form, "btnDelete"));
+                    Click(list, "btnDelete");
+                    Assert.True(Pump(() => Rows(list).Length == 0));
+                }
+            }));
+        }
+    }
+}
