@@ -228,5 +228,111 @@ namespace MISProject1.Tests
                 }
             }));
         }
+        [Fact]
+        public void PaymentOfATuitionWithInsuranceIsAddedDiscountedAndDeletedFromThePaymentList()
+        {
+            FreshDataBase.Create();
+            PricesOfThisYear();
+            long member = NewMember();
+            Ui.Run(() => Answering(DialogResult.Yes, () =>
+            {
+                using (var list = new FrmListPardakht())
+                {
+                    list.Show();
+                    WhenShown<FrmPardakht>(form =>
+                    {
+                        Get<LookUpEditBase>(form, "txtOzv").EditValue = member;
+                        Get<ComboBoxEdit>(form, "txtNoeShahriye").SelectedIndex = 1;
+                        Get<RadioGroup>(form, "cmisRadioGroup1").SelectedIndex = 1;
+                        Get<LookUpEditBase>(form, "txtNoePardakht").EditValue = 1;
+                        Get<TextEdit>(form, "txtDate").Text = Persian(DateTime.Now);
+                        Assert.Equal("علی رضایی", Get<Control>(form, "f1").Text);
+                        Click(form, "btnSave");
+                    });
+                    Click(list, "btnAdd");
+                    Assert.True(Pump(() => Rows(list).Length == 1));
+                    DataRow payment = Rows(list)[0];
+                    Assert.Equal(new object[] { "یک ماهه", 600000L, Persian(DateTime.Now), Persian(Calendar.AddMonths(DateTime.Now, 1)) },
+                        new[] { payment["Sahriye"], payment["MablagPardakht"], payment["DatePardakht"], payment["DateNext"] });
+
+                    ClickRow(list, 0);
+                    WhenShown<FrmPardakht>(form =>
+                    {
+                        Get<TextEdit>(form, "txtTakhfif").Text = "50000";
+                        Click(form, "btnEdit");
+                    });
+                    Click(list, "btnEdit");
+                    Assert.True(Pump(() => Rows(list).Single()["MablagPardakht"].Equals(550000L)));
+
+                    ClickRow(list, 0);
+                    WhenShown<FrmPardakht>(form => Click(form, "btnDelete"));
+                    Click(list, "btnDelete");
+                    Assert.True(Pump(() => Rows(list).Length == 0));
+                }
+            }));
+        }
+
+        [Fact]
+        public void StatementListsAMembersPaymentsSearchesThemByDateAndPrintsTheFoundOnes()
+        {
+            FreshDataBase.Create();
+            long member = NewMember();
+            Pay(member, Year + "/01/10", Year + "/02/10");
+            Pay(member, Year + "/02/10", Year + "/03/10");
+            Ui.Run(() =>
+            {
+                using (var form = new FrmRizPardakht())
+                {
+                    form.Show();
+                    Get<LookUpEditBase>(form, "txtOzv").EditValue = member;
+                    Assert.Equal(2, Rows(form).Length);
+                    Assert.Equal(new[] { "علی رضایی", "2", Year + "/03/10" }, new[] { "t1", "t8", "t9" }.Select(t => Get<Control>(form, t).Text));
+
+                    Get<TextEdit>(form, "txtDateC1").Text = Year + "/02/01";
+                    Get<TextEdit>(form, "txtDateC2").Text = Year + "/02/31";
+                    Click(form, "btnSearchDate");
+                    Assert.Equal(Year + "/02/10", Assert.Single(Rows(form))["DatePardakht"]);
+
+                    var shown = Printing(() => Call(form, "barSubItem2_ItemClick"));
+                    Assert.Equal(1, shown["viewPardakhtiHaBindingSource"]);
+                }
+            });
+        }
+
+        [Fact]
+        public void PayingATuitionThatFallsDueTakesItOffTheFallingDueList()
+        {
+            FreshDataBase.Create();
+            PricesOfThisYear();
+            long member = NewMember();
+            Pay(member, Persian(DateTime.Now.AddDays(-28)), Persian(DateTime.Now.AddDays(3)));
+            Ui.Run(() => Answering(DialogResult.Yes, () =>
+            {
+                using (var form = new FrmDirkardShahriye())
+                {
+                    form.Show();
+                    Get<TextEdit>(form, "cmisTextEdit1").Text = "5";
+                    Click(form, "btnLoad");
+                    Assert.Equal(member, Assert.Single(Rows(form))["idOzv"]);
+                    Assert.Equal(1, Printing(() => Click(form, "btnPrint"))["viewDirkardShahriyeBindingSource"]);
+
+                    ClickRow(form, 0);
+                    WhenShown<FrmPardakht>(payment =>
+                    {
+                        Assert.Equal("علی رضایی", Get<Control>(payment, "f1").Text);
+                        Get<ComboBoxEdit>(payment, "txtNoeShahriye").SelectedIndex = 1;
+                        Get<LookUpEditBase>(payment, "txtNoePardakht").EditValue = 1;
+                        Get<TextEdit>(payment, "txtDate").Text = Persian(DateTime.Now);
+                        Click(payment, "btnSave");
+                    });
+                    Click(form, "btnTasviye");
+                    Assert.True(Pump(() => Statics.CodeOzvID == 0 && !Get<System.Windows.Forms.Timer>(form, "timer1").Enabled));
+
+                    Get<TextEdit>(form, "cmisTextEdit1").Text = "5";
+                    Click(form, "btnLoad");
+                    Assert.Empty(Rows(form));
+                }
+            }));
+        }
     }
 }

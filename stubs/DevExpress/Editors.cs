@@ -104,8 +104,8 @@ namespace DevExpress.XtraEditors
         protected virtual object ParseText(string text)
         {
             decimal number;
-            if (!NumericMask)
-                return text;
+            if (!NumericMask || text == "")
+                return text;     // as in DevExpress, text set to an editor is its value as given; only a number is read as one
             return TryGetNumber(text, out number) ? (object)number : null;
         }
 
