@@ -263,6 +263,7 @@ namespace MISProject1.Tests
                     });
                     Click(list, "btnEdit");
                     Assert.True(Pump(() => Rows(list).Single()["MablagPardakht"].Equals(550000L)));
+                    Assert.Equal(Persian(Calendar.AddMonths(DateTime.Now, 1)), Rows(list).Single()["DateNext"]);   // kept on edit
 
                     ClickRow(list, 0);
                     WhenShown<FrmPardakht>(form => Click(form, "btnDelete"));
@@ -333,6 +334,175 @@ namespace MISProject1.Tests
                     Assert.Empty(Rows(form));
                 }
             }));
+        }
+        /// <summary>Opens FrmPardakht for a new payment as the payment list does, with the member chosen and a payment type.</summary>
+        private static FrmPardakht NewPayment(long member, int type = 1)
+        {
+            Statics.SelFormSelect = 0;
+            Statics.btnPress = "Add";
+            Statics.IDPardakht = -1;
+            Statics.CodeOzvID = 0;
+            Statics.CodeIDPardakht = 0;
+            var form = new FrmPardakht();
+            form.Show();
+            Get<LookUpEditBase>(form, "txtOzv").EditValue = member;
+            Get<LookUpEditBase>(form, "txtNoePardakht").EditValue = type;
+            Get<TextEdit>(form, "txtDate").Text = Persian(DateTime.Now);
+            return form;
+        }
+
+        [Theory]
+        [InlineData("txtName", "", "لطفا نام و نام خانوادگی را وارد نمایید")]
+        [InlineData("txtCodeMeli", "", "لطفا شماره ملی را وارد نمایید")]
+        [InlineData("txtmob", "", "لطفا شماره موبایل را وارد نمایید")]
+        [InlineData("txtDateTavalod", "1370/13/10", "لطفا تاریخ تولد را صحیح وارد نمایید")]
+        public void MemberIsNotRegisteredWithoutNameNationalCodeMobileAndAValidBirthDate(string field, string text, string message)
+        {
+            FreshDataBase.Create();
+            Statics.SelFormSelect = 0;
+            Statics.btnPress = "Add";
+            Statics.IDOzv = -1;
+            Ui.Run(() =>
+            {
+                var shown = Answering(DialogResult.OK, () =>
+                {
+                    using (var form = new FrmOzv())
+                    {
+                        form.Show();
+                        Get<TextEdit>(form, "txtName").Text = "علی رضایی";
+                        Get<TextEdit>(form, "txtCodeMeli").Text = "0012345679";
+                        Get<TextEdit>(form, "txtDateTavalod").Text = "1370/05/10";
+                        Get<TextEdit>(form, "txtmob").Text = "09121234567";
+                        Get<TextEdit>(form, field).Text = text;
+                        Click(form, "btnSave");
+                    }
+                });
+                Assert.Equal(new[] { message }, shown);
+            });
+            var members = new ProjectBodybuilding.BodybuildingDataBaseDataSet.tblOzvDataTable();
+            new tblOzvTableAdapter().FillBy1(members);
+            Assert.Empty(members.Rows);
+        }
+
+        [Theory]
+        [InlineData(typeof(FrmRizPardakht), "t1", "")]
+        [InlineData(typeof(FrmRizPardakht), "t1", "0012345679")]
+        [InlineData(typeof(FrmPardakht), "f1", "")]
+        [InlineData(typeof(FrmPardakht), "f1", "0012345679")]
+        public void SearchFindsTheMemberByNationalCodeAndAsksForOneWhenEmpty(Type screen, string nameLabel, string code)
+        {
+            FreshDataBase.Create();
+            NewMember();
+            Ui.Run(() =>
+            {
+                var shown = Answering(DialogResult.OK, () =>
+                {
+                    using (var form = (Form)Activator.CreateInstance(screen))
+                    {
+                        form.Show();
+                        string none = Get<Control>(form, nameLabel).Text;
+                        Get<TextEdit>(form, "txtCodeMeli").Text = code;
+                        Click(form, "cmisSimpleButton5");
+                        Assert.Equal(code == "" ? none : "علی رضایی", Get<Control>(form, nameLabel).Text);
+                    }
+                });
+                Assert.Equal(code == "" ? new[] { "لطفا شماره ملی مورد نظر را وارد کنید" } : new string[0], shown);
+            });
+        }
+
+        [Fact]
+        public void PaymentWithoutTuitionStoresTheNoneRowsAndHasNoDueDate()
+        {
+            FreshDataBase.Create();
+            PricesOfThisYear();
+            long member = NewMember();
+            Ui.Run(() => Answering(DialogResult.OK, () =>
+            {
+                using (FrmPardakht form = NewPayment(member))
+                {
+                    Get<RadioGroup>(form, "cmisRadioGroup5").SelectedIndex = 1;
+                    Click(form, "btnSave");
+                }
+            }));
+            var payments = new ProjectBodybuilding.BodybuildingDataBaseDataSet.ViewPardakhtiHaDataTable();
+            new ViewPardakhtiHaTableAdapter().Fill(payments);
+            DataRow payment = Assert.Single(payments.Rows.Cast<DataRow>());
+            Assert.Equal(new object[] { 1, "ندارد", 1, 1, 1, 1, 2, 30000L, "0000/00/00" }, new[] { "idShahriye", "Sahriye", "idBime", "idBarnameVarzeshi",
+                "idBarnameGaza", "idTamrin", "idOtherKhadamt", "MablagPardakht", "DateNext" }.Select(c => payment[c]));
+            Assert.Equal(0L, new tblPardakhtiHaTableAdapter().TedadShahriye(member));
+        }
+
+        [Theory]
+        [InlineData("600000", 1, "مبلغ تخفیف نمیتواند بیشتر از مبلغ پرداخت باشد")]
+        [InlineData("0", 2, "لطفا فیلد جستجو را وارد نمایید")]  // a card payment needs its transaction number
+        public void PaymentIsRefused(string discount, int type, string message)
+        {
+            FreshDataBase.Create();
+            PricesOfThisYear();
+            long member = NewMember();
+            Ui.Run(() =>
+            {
+                var shown = Answering(DialogResult.OK, () =>
+                {
+                    using (FrmPardakht form = NewPayment(member, type))
+                    {
+                        Get<ComboBoxEdit>(form, "txtNoeShahriye").SelectedIndex = 1;
+                        Get<TextEdit>(form, "txtTakhfif").Text = discount;
+                        Click(form, "btnSave");
+                    }
+                });
+                Assert.Equal(new[] { message }, shown);
+            });
+            Assert.Equal(0L, new tblPardakhtiHaTableAdapter().TedadShahriye(member));
+        }
+
+        [Theory]
+        [InlineData("1405/13/01", "1405/02/01")]
+        [InlineData("", "1405/02/01")]
+        public void DateSearchOfTheStatementAsksForValidDates(string from, string to)
+        {
+            FreshDataBase.Create();
+            long member = NewMember();
+            Pay(member, Year + "/01/10", Year + "/02/10");
+            Ui.Run(() =>
+            {
+                var shown = Answering(DialogResult.OK, () =>
+                {
+                    using (var form = new FrmRizPardakht())
+                    {
+                        form.Show();
+                        Get<LookUpEditBase>(form, "txtOzv").EditValue = member;
+                        Get<TextEdit>(form, "txtDateC1").Text = from;
+                        Get<TextEdit>(form, "txtDateC2").Text = to;
+                        Click(form, "btnSearchDate");
+                        Assert.Single(Rows(form));
+                    }
+                });
+                Assert.Equal(new[] { "لطفا تاریخ پرداخت را صحیح وارد کنید" }, shown);
+            });
+        }
+
+        [Theory]
+        [InlineData(0, "5", 0)]     // within 5 days
+        [InlineData(0, "25", 1)]    // within 25 days
+        [InlineData(1, "1", 1)]     // within a month
+        public void FallingDueListHoldsTheTuitionsDueWithinTheChosenDaysOrMonths(int daysOrMonths, string count, int rows)
+        {
+            FreshDataBase.Create();
+            PricesOfThisYear();
+            long member = NewMember();
+            Pay(member, Persian(DateTime.Now.AddDays(-10)), Persian(DateTime.Now.AddDays(20)));
+            Ui.Run(() =>
+            {
+                using (var form = new FrmDirkardShahriye())
+                {
+                    form.Show();
+                    Get<RadioGroup>(form, "cmisRadioGroup2").SelectedIndex = daysOrMonths;
+                    Get<TextEdit>(form, daysOrMonths == 0 ? "cmisTextEdit1" : "cmisTextEdit2").Text = count;
+                    Click(form, "btnLoad");
+                    Assert.Equal(rows, Rows(form).Length);
+                }
+            });
         }
     }
 }

@@ -140,7 +140,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             // 
             // txtOzv
             // 
-            this.txtOzv.EditValue = "";
+            this.txtOzv.EditValue = -1;
             this.txtOzv.GetCleaned = true;
             this.txtOzv.Location = new System.Drawing.Point(360, 28);
             this.txtOzv.Name = "txtOzv";
