@@ -105,10 +105,15 @@ namespace MISProject1.Tests
         /// <summary>Acts on the <typeparamref name="T"/> dialog once it is shown, then closes it if it is still open.</summary>
         private static void WhenShown<T>(Action<T> act) where T : Form
         {
+            WhenShown(typeof(T), dialog => act((T)dialog));
+        }
+
+        private static void WhenShown(Type type, Action<Form> act)
+        {
             EventHandler idle = null;
             idle = (s, e) =>
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type && f.Visible);
                 if (dialog == null)
                     return;
                 Application.Idle -= idle;
@@ -136,9 +141,9 @@ namespace MISProject1.Tests
             return shown;
         }
 
-        private static long NewMember(string name = "علی رضایی", string code = "0012345679")
+        private static long NewMember()
         {
-            new tblOzvTableAdapter().InsertQuery(name, "مرد / پسر", code, "1370/05/10", "", "09121234567", Year + "/01/05", "", true, "NotPicture.jpg");
+            new tblOzvTableAdapter().InsertQuery("علی رضایی", "مرد / پسر", "0012345679", "1370/05/10", "", "09121234567", Year + "/01/05", "", true, "NotPicture.jpg");
             return 2;
         }
 
@@ -150,9 +155,10 @@ namespace MISProject1.Tests
             new tblOtherKhadamatTableAdapter().InsertQuery(30000, year);
         }
 
-        private static void Pay(long member, string date, string dateNext, long amount = 500000)
+        /// <summary>A paid one-month tuition (price row 2) of the member.</summary>
+        private static void Pay(long member, string date, string dateNext)
         {
-            new tblPardakhtiHaTableAdapter().InsertQuery(member, 1, 1, 1, 1, 2, amount, date, dateNext, 1, "", int.Parse(Year), "ندارد", false, 1, amount, 0);
+            new tblPardakhtiHaTableAdapter().InsertQuery(member, 1, 1, 1, 1, 2, 500000, date, dateNext, 1, "", int.Parse(Year), "ندارد", false, 1, 500000, 0);
         }
 
         [Theory]
@@ -501,6 +507,31 @@ namespace MISProject1.Tests
                     Get<TextEdit>(form, daysOrMonths == 0 ? "cmisTextEdit1" : "cmisTextEdit2").Text = count;
                     Click(form, "btnLoad");
                     Assert.Equal(rows, Rows(form).Length);
+                }
+            });
+        }
+        [Theory]
+        [InlineData(typeof(FrmShahriye))]
+        [InlineData(typeof(FrmBime))]
+        [InlineData(typeof(FrmTamrin))]
+        [InlineData(typeof(FrmBarnameVarzeshi))]
+        [InlineData(typeof(FrmKhadamat))]
+        [InlineData(typeof(FrmListOzv))]
+        [InlineData(typeof(FrmListPardakht))]
+        [InlineData(typeof(FrmRizPardakht))]
+        [InlineData(typeof(FrmDirkardShahriye))]
+        public void MainWindowOpensTheGymScreen(Type screen)
+        {
+            FreshDataBase.Create();
+            Ui.Run(() =>
+            {
+                using (var main = new ProjectHesabdariRentero.FrmMain())
+                {
+                    main.Show();
+                    string caption = null;
+                    WhenShown(screen, form => caption = form.Text);
+                    Click(main, "btn" + screen.Name);
+                    Assert.Equal(Get<Button>(main, "btn" + screen.Name).Text, caption);
                 }
             });
         }
