@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
-using EM.Utilities;
 using ProjectHesabdariTelsarex.BaseForm;
-using ProjectHesabdariTelsarex.Forms.OtherForm;
+using ProjectBodybuilding.Forms.AddEditForm;
 using System;
 using System.Windows.Forms;
 

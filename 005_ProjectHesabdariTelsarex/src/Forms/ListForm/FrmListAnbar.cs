@@ -4,7 +4,6 @@ using ProjectHesabdariTelsarex.BaseForm;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Data.SqlClient;
-using ProjectHesabdariTelsarex.Reports.GozareshForm;
 
 namespace ProjectHesabdariTelsarex.Forms.ListForm
 {
@@ -358,7 +357,7 @@ namespace ProjectHesabdariTelsarex.Forms.ListForm
 
 
             // Both ends of the range must pass validation. If either fails, no query is built.
-            if (!ProjectHesabdariTelsarex.TelsarexClass.standarddate(this.txtDateC1.Text) || !ProjectHesabdariTelsarex.TelsarexClass.standarddate(this.txtDateC2.Text))
+            if (!TelsarexClass.standarddate(this.txtDateC1.Text) || !TelsarexClass.standarddate(this.txtDateC2.Text))
             {
                 XtraMessageBox.Show(this, "لطفا تاریخ کالا را صحیح وارد کنید", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 return;

@@ -6,15 +6,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using ProjectMalekiyatArazi.ClassPublic;
 using ProjectMalekiyatArazi.BaseForm;
-using ProjectMalekiyatArazi.Class;
+using BaseForm = ProjectMalekiyatArazi.BaseForm;
 using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using ProjectBodybuilding;
-using ProjectBodybuilding.Class;
 using BehComponents;
 
 namespace ProjectBodybuilding.Forms.ListForm
