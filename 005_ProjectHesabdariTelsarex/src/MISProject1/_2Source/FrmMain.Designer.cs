@@ -51,6 +51,18 @@ namespace ProjectHesabdariRentero
             // 
             // Warehouse buttons
             // 
+            this.btnFrmListAnbar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmListAnbar.Name = "btnFrmListAnbar";
+            this.btnFrmListAnbar.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmListAnbar.Text = ".:: اطلاعات کالا های ورودی و خروجی انبار ::.";
+            this.btnFrmListAnbar.Click += new System.EventHandler(this.btnFrmListAnbar_Click);
+            this.panelButtons.Controls.Add(this.btnFrmListAnbar);
+            this.btnFrmMojodiKala = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmMojodiKala.Name = "btnFrmMojodiKala";
+            this.btnFrmMojodiKala.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmMojodiKala.Text = ".:: مشاهده موجودی کالا ::.";
+            this.btnFrmMojodiKala.Click += new System.EventHandler(this.btnFrmMojodiKala_Click);
+            this.panelButtons.Controls.Add(this.btnFrmMojodiKala);
             // 
             // Cash box, salaries and notes buttons
             // 
@@ -81,6 +93,8 @@ namespace ProjectHesabdariRentero
         // Installment plans and cheques
 
         // Warehouse
+        private DevExpress.XtraEditors.SimpleButton btnFrmListAnbar;
+        private DevExpress.XtraEditors.SimpleButton btnFrmMojodiKala;
 
         // Cash box, salaries and notes
     }

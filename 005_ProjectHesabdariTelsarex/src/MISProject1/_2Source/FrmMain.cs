@@ -30,6 +30,9 @@ namespace ProjectHesabdariRentero
         #endregion
 
         #region Warehouse
+        private void btnFrmListAnbar_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmListAnbar()); }
+
+        private void btnFrmMojodiKala_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmMojodiKala()); }
         #endregion
 
         #region Cash box, salaries and notes

@@ -42,7 +42,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
         {
             base.EditRecord(true);
             // Update and delete target the record chosen through BaseForm.IDAnbarKala.
-            tblKalaAnbarTableAdapter.UpdateQuery((int?)Convert.ToInt32(txtKala.EditValue), txtNumberFaktor.Text, txtDateFaktor.Text, Convert.ToInt32(txtMoshtari.EditValue), 1, Convert.ToInt32(txtVrodi.Text), Convert.ToInt64(txtMablagFrosh.EditValue), Convert.ToInt64(txtMablagKol.EditValue), Convert.ToInt32(txtDaryft.EditValue), txtDateVorod.Text, txtTozihat.Text, 1, BaseForm.IDAnbarKala);
+            tblKalaAnbarTableAdapter.UpdateQuery((int?)Convert.ToInt32(txtKala.EditValue), txtNumberFaktor.Text, txtDateFaktor.Text, Convert.ToInt32(txtMoshtari.EditValue), 1, Convert.ToInt32(txtVrodi.Text), Convert.ToInt64(txtMablagFrosh.EditValue), Convert.ToInt64(txtMablagKol.EditValue), Convert.ToInt32(txtDaryft.EditValue), txtDateVorod.Text, txtTozihat.Text, 2, BaseForm.IDAnbarKala);
             RefreshRecord(true);
         }
         public override void DeleteRecord(bool applyMode)
