@@ -28,7 +28,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 autoSizeMode = value;
-                AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal;
+                AutoSize = value == LabelAutoSizeMode.Horizontal;
             }
         }
     }
@@ -91,17 +91,11 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckEdit Properties { get { return properties; } }
-
-        public object EditValue
-        {
-            get { return Checked; }
-            set { Checked = value != null && !(value is DBNull) && Convert.ToBoolean(value); }
-        }
     }
 
     /// <summary>
     /// A row of radio buttons, one per Properties.Items entry. A person's click raises ParseEditValue
-    /// with the chosen item's value, after SelectedIndex has moved to it.
+    /// with the chosen item's value, after SelectedIndex has moved to it (and SelectedIndexChanged).
     /// </summary>
     public class RadioGroup : Control
     {
@@ -116,7 +110,6 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemRadioGroup Properties { get { return properties; } }
         public event EventHandler SelectedIndexChanged;
-        public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
 
         public int SelectedIndex
@@ -133,18 +126,6 @@ namespace DevExpress.XtraEditors
                 setting = false;
                 if (SelectedIndexChanged != null)
                     SelectedIndexChanged(this, EventArgs.Empty);
-                if (EditValueChanged != null)
-                    EditValueChanged(this, EventArgs.Empty);
-            }
-        }
-
-        public object EditValue
-        {
-            get { return selectedIndex < 0 ? null : properties.Items[selectedIndex].Value; }
-            set
-            {
-                RadioGroupItem item = properties.Items.FirstOrDefault(i => TextEdit.SameValue(i.Value, value));
-                SelectedIndex = item == null ? -1 : properties.Items.IndexOf(item);
             }
         }
 
@@ -161,7 +142,7 @@ namespace DevExpress.XtraEditors
                         return;
                     SelectedIndex = index;
                     if (ParseEditValue != null)
-                        ParseEditValue(this, new ConvertEditValueEventArgs(EditValue));
+                        ParseEditValue(this, new ConvertEditValueEventArgs());
                 };
                 Controls.Add(button);
             }
@@ -186,23 +167,19 @@ namespace DevExpress.XtraEditors
     {
         private readonly RepositoryItemPictureEdit properties = new RepositoryItemPictureEdit();
 
-        public PictureEdit()
-        {
-            properties.Changed += (s, e) => SizeMode = Mode(properties.SizeMode);
-        }
-
         public RepositoryItemPictureEdit Properties { get { return properties; } }
 
-        private static PictureBoxSizeMode Mode(PictureSizeMode mode)
+        /// <summary>The picture, given as an Image or as the bytes of one.</summary>
+        public object EditValue
         {
-            switch (mode)
+            get { return Image; }
+            set
             {
-                case PictureSizeMode.Clip: return PictureBoxSizeMode.Normal;
-                case PictureSizeMode.Zoom:
-                case PictureSizeMode.Squeeze: return PictureBoxSizeMode.Zoom;
-                default: return PictureBoxSizeMode.StretchImage;
+                var bytes = value as byte[];
+                Image = bytes != null ? Image.FromStream(new System.IO.MemoryStream(bytes)) : value as Image;
             }
         }
+
     }
 }
 
@@ -222,5 +199,27 @@ namespace DevExpress.XtraTab
 
         public void BeginInit() { }
         public void EndInit() { }
+    }
+}
+
+namespace DevExpress.XtraWaitForm
+{
+    /// <summary>A "please wait" panel: its Caption over a running bar.</summary>
+    public class ProgressPanel : Control
+    {
+        private readonly Label caption = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
+
+        public ProgressPanel()
+        {
+            Controls.Add(caption);
+            Controls.Add(new ProgressBar { Dock = DockStyle.Bottom, Height = 8, Style = ProgressBarStyle.Marquee });
+        }
+
+        public string Caption { get { return caption.Text; } set { caption.Text = value; } }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
+        public int BarAnimationElementThickness { get; set; }
+        public System.Drawing.ContentAlignment ContentAlignment { get; set; }
     }
 }
