@@ -2,7 +2,8 @@
 // GridControl shows the rows of its DataSource/DataMember in a DataGridView, in the columns of its
 // MainView (a GridView) that are Visible, by VisibleIndex, under their Captions; it raises the
 // view's RowClick, FocusedRowChanged and CustomColumnDisplayText, filters the rows by the find box,
-// and shows the columns' summaries in a footer. Appearance and most options are plain settings.
+// shows the columns' summaries in a footer, and the view caption and group panel above the rows
+// when its options ask. Appearance and most options are plain settings.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -32,6 +33,8 @@ namespace DevExpress.XtraGrid
         public const int InvalidRowHandle = int.MinValue;
 
         private readonly DataGridView table = new DataGridView();
+        private readonly Label caption = new Label { Dock = DockStyle.Top, Height = 21, Visible = false, TextAlign = ContentAlignment.MiddleCenter };
+        private readonly Label groupPanel = new Label { Dock = DockStyle.Top, Height = 36, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false, Padding = new Padding(3) };
         private readonly TextBox findBox = new TextBox { Dock = DockStyle.Fill };
         private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
@@ -63,6 +66,8 @@ namespace DevExpress.XtraGrid
             Controls.Add(table);
             Controls.Add(filterRow);
             Controls.Add(findPanel);
+            Controls.Add(groupPanel);
+            Controls.Add(caption);
             Controls.Add(footer);
             findPanel.TabIndex = 0;
             table.TabIndex = 1;
@@ -218,6 +223,10 @@ namespace DevExpress.XtraGrid
             table.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             table.RowHeadersVisible = view.OptionsView.ShowIndicator;
             findPanel.Visible = FindPanelVisible;
+            caption.Text = view.ViewCaption;
+            caption.Visible = view.OptionsView.ShowViewCaption;
+            groupPanel.Text = view.GroupPanelText;
+            groupPanel.Visible = view.OptionsView.ShowGroupPanel;
             filterRow.Controls.Clear();
             filterRow.Visible = view.OptionsView.ShowAutoFilterRow;
             if (filterRow.Visible)
