@@ -22,16 +22,19 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum }
 }
 
 namespace DevExpress.XtraGrid
 {
     public class GridControl : UserControl, ISupportInitialize
     {
+        public const int InvalidRowHandle = int.MinValue;
+
         private readonly DataGridView table = new DataGridView();
-        private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false };
-        private readonly TextBox findBox = new TextBox();
+        private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false, Padding = new Padding(3) };
+        private readonly TextBox findBox = new TextBox { Dock = DockStyle.Fill };
+        private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ViewRepositoryCollection viewCollection = new ViewRepositoryCollection();
         private readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
@@ -39,36 +42,46 @@ namespace DevExpress.XtraGrid
         private object dataSource;
         private string dataMember = "";
         private BaseView mainView;
+        private IList list;
+        private PropertyDescriptorCollection fields = new PropertyDescriptorCollection(null);
         private bool initializing;
         private bool findPanelVisible;
-        private int focusedRow = -1;
+        private bool loading;
+        private bool dirty;
+        private bool fieldsChanged;
+        private bool reloadPosted;
 
         public GridControl()
         {
             table.Dock = DockStyle.Fill;
-            table.AutoGenerateColumns = false;
             table.AllowUserToAddRows = false;
             table.AllowUserToDeleteRows = false;
             table.MultiSelect = false;
             table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             table.BackgroundColor = SystemColors.Window;
-            findBox.Dock = DockStyle.Fill;
-            findPanel.Padding = new Padding(3);
             findPanel.Controls.Add(findBox);
             Controls.Add(table);
+            Controls.Add(filterRow);
             Controls.Add(findPanel);
             Controls.Add(footer);
-            findBox.TextChanged += (s, e) => ApplyFilter();
+            findPanel.TabIndex = 0;
+            table.TabIndex = 1;
+            findBox.TextChanged += (s, e) => Reload();
+            findBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.Down) table.Focus(); };
             table.CellFormatting += OnCellFormatting;
             table.CellMouseClick += OnCellMouseClick;
+            table.CellValueChanged += OnCellValueChanged;
             table.CurrentCellChanged += (s, e) => OnFocusedRowMoved();
-            table.DataBindingComplete += (s, e) => ApplyFilter();
-            table.KeyDown += OnTableKeyDown;
+            table.Sorted += (s, e) => UpdateFooter();
+            table.KeyDown += (s, e) => OnKeyDown(e);
+            table.ColumnWidthChanged += (s, e) => PlaceFilterBoxes();
+            table.Scroll += (s, e) => PlaceFilterBoxes();
+            table.SizeChanged += (s, e) => PlaceFilterBoxes();
         }
 
         internal DataGridView Table { get { return table; } }
 
-        /// <summary>Raised with the row's list item when a row is clicked or Enter is pressed on it.</summary>
+        /// <summary>Raised with the row's list item when a row is clicked.</summary>
         internal event Action<object> RowChosen;
 
         public ViewRepositoryCollection ViewCollection { get { return viewCollection; } }
@@ -104,7 +117,7 @@ namespace DevExpress.XtraGrid
 
         internal bool FindPanelVisible
         {
-            get { return findPanelVisible; }
+            get { return findPanelVisible || (View != null && View.OptionsFind.AlwaysVisible); }
             set { findPanelVisible = value; RebuildColumns(); }
         }
 
@@ -120,14 +133,64 @@ namespace DevExpress.XtraGrid
             Bind();
         }
 
+        /// <summary>The list shown: the DataSource's list at DataMember, followed when it changes.</summary>
         private void Bind()
         {
             if (initializing)
                 return;
-            table.DataSource = null;
-            table.DataMember = dataMember;
-            table.DataSource = dataSource;
+            var watched = list as IBindingList;
+            if (watched != null)
+                watched.ListChanged -= OnListChanged;
+            list = dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            RefreshFields();
+            watched = list as IBindingList;
+            if (watched != null)
+                watched.ListChanged += OnListChanged;
             RebuildColumns();
+        }
+
+        private void RefreshFields()
+        {
+            var typed = list as ITypedList;
+            fields = typed != null ? typed.GetItemProperties(null)
+                : list != null && list.Count > 0 ? TypeDescriptor.GetProperties(list[0]) : new PropertyDescriptorCollection(null);
+        }
+
+        /// <summary>Rows follow the list once the list's changes are done (or at once when asked for).</summary>
+        private void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (loading)
+                return;
+            dirty = true;
+            fieldsChanged |= e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.PropertyDescriptorAdded
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted || e.ListChangedType == ListChangedType.PropertyDescriptorChanged;
+            if (IsHandleCreated && !reloadPosted)
+            {
+                reloadPosted = true;
+                BeginInvoke(new Action(() =>
+                {
+                    reloadPosted = false;
+                    EnsureLoaded();
+                }));
+            }
+        }
+
+        private void EnsureLoaded()
+        {
+            if (fieldsChanged)
+            {
+                fieldsChanged = false;
+                RefreshFields();
+                RebuildColumns();
+            }
+            else if (dirty)
+                Reload();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            Reload();
         }
 
         internal void RebuildColumns()
@@ -135,21 +198,18 @@ namespace DevExpress.XtraGrid
             GridView view = View;
             if (initializing || view == null)
                 return;
-            PropertyDescriptorCollection fields = dataSource == null ? new PropertyDescriptorCollection(null)
-                : ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
             table.Columns.Clear();
             foreach (GridColumn column in view.VisibleColumns)
             {
-                PropertyDescriptor field = fields.Find(column.FieldName ?? "", true);
+                PropertyDescriptor field = fields.Find(column.FieldName, true);
                 bool check = field != null && (field.PropertyType == typeof(bool) || field.PropertyType == typeof(bool?));
                 DataGridViewColumn shown = check ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
-                if (field != null)
-                    shown.DataPropertyName = field.Name;
-                shown.Name = column.Name ?? column.FieldName;
+                shown.Name = column.FieldName;
                 shown.HeaderText = string.IsNullOrEmpty(column.Caption) ? column.FieldName : column.Caption;
                 shown.ReadOnly = field == null || field.IsReadOnly || !column.OptionsColumn.AllowEdit;
+                shown.SortMode = DataGridViewColumnSortMode.Automatic;
                 shown.Width = column.Width > 0 ? column.Width : 75;
                 shown.FillWeight = shown.Width;
                 shown.Tag = column;
@@ -157,33 +217,99 @@ namespace DevExpress.XtraGrid
             }
             table.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             table.RowHeadersVisible = view.OptionsView.ShowIndicator;
-            findPanel.Visible = findPanelVisible || view.OptionsFind.AlwaysVisible;
-            ApplyFilter();
+            findPanel.Visible = FindPanelVisible;
+            filterRow.Controls.Clear();
+            filterRow.Visible = view.OptionsView.ShowAutoFilterRow;
+            if (filterRow.Visible)
+                foreach (GridColumn column in view.VisibleColumns.Where(c => c.OptionsFilter.AllowAutoFilter))
+                {
+                    GridColumn filtered = column;
+                    var box = new TextBox { Tag = column, Text = view.AutoFilterText(column) };
+                    box.TextChanged += (s, e) =>
+                    {
+                        view.SetAutoFilter(filtered, box.Text);
+                        Reload();
+                    };
+                    filterRow.Controls.Add(box);
+                }
+            PlaceFilterBoxes();
+            Reload();
         }
 
-        private bool Matches(DataGridViewRow row)
+        private CurrencyManager Manager
         {
-            string find = findPanel.Visible ? findBox.Text.Trim() : "";
-            return find == "" || row.Cells.Cast<DataGridViewCell>().Any(cell =>
-                Convert.ToString(cell.FormattedValue).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0);
+            get { return dataSource == null || BindingContext == null ? null : BindingContext[dataSource, dataMember] as CurrencyManager; }
         }
 
-        /// <summary>Hides the rows that the find text does not match; focus moves to a shown row.</summary>
-        internal void ApplyFilter()
+        private object Value(object item, string fieldName)
         {
-            if (initializing || table.Columns.Count == 0)
+            PropertyDescriptor field = item == null ? null : fields.Find(fieldName ?? "", true);
+            return field == null ? null : field.GetValue(item);
+        }
+
+        /// <summary>The auto-filter row's boxes stand over their columns.</summary>
+        private void PlaceFilterBoxes()
+        {
+            foreach (Control box in filterRow.Controls)
             {
-                UpdateFooter();
-                return;
+                DataGridViewColumn shown = table.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == box.Tag);
+                Rectangle place = shown == null ? Rectangle.Empty : table.GetColumnDisplayRectangle(shown.Index, false);
+                box.Bounds = new Rectangle(place.X, 0, place.Width, filterRow.Height);
+                box.Visible = place.Width > 0;
             }
-            var rows = table.Rows.Cast<DataGridViewRow>().ToList();
-            var shown = new HashSet<DataGridViewRow>(rows.Where(Matches));
-            DataGridViewRow focus = table.CurrentRow != null && shown.Contains(table.CurrentRow) ? table.CurrentRow : rows.FirstOrDefault(shown.Contains);
-            if (focus != table.CurrentRow)
-                table.CurrentCell = focus == null ? null : focus.Cells[0];
-            foreach (DataGridViewRow row in rows)
-                if (row != focus)
-                    row.Visible = shown.Contains(row);
+        }
+
+        private string DisplayText(object item, GridColumn column)
+        {
+            return column.DisplayFormat.GetDisplayText(Value(item, column.FieldName));
+        }
+
+        /// <summary>An item is shown when one of its cells contains the find text and each auto-filter matches its column.</summary>
+        private bool Matches(object item, string find)
+        {
+            var columns = table.Columns.Cast<DataGridViewColumn>().Select(shown => (GridColumn)shown.Tag).ToList();
+            return (find == "" || columns.Any(c => DisplayText(item, c).IndexOf(find, StringComparison.CurrentCultureIgnoreCase) >= 0))
+                && View.AutoFilters.All(f => f.Key.OptionsFilter.AutoFilterCondition == AutoFilterCondition.Contains
+                    ? DisplayText(item, f.Key).IndexOf(f.Value, StringComparison.CurrentCultureIgnoreCase) >= 0
+                    : DisplayText(item, f.Key).StartsWith(f.Value, StringComparison.CurrentCultureIgnoreCase));
+        }
+
+        /// <summary>
+        /// Fills the rows again from the list: the items that the find text matches, in the list's
+        /// order or the order of the sorted column; the focus stays on the same item if it is shown.
+        /// </summary>
+        private void Reload()
+        {
+            if (initializing || loading)
+                return;
+            dirty = false;
+            loading = true;
+            try
+            {
+                object focused = FocusedItem;
+                CurrencyManager manager = Manager;
+                if (focused == null && manager != null && manager.Position >= 0 && manager.Position < manager.Count)
+                    focused = manager.Current;
+                table.Rows.Clear();
+                string find = FindPanelVisible ? findBox.Text.Trim() : "";
+                if (list != null && table.Columns.Count > 0)
+                {
+                    for (int i = 0; i < list.Count; i++)
+                    {
+                        object item = list[i];
+                        if (!Matches(item, find))
+                            continue;
+                        int row = table.Rows.Add(table.Columns.Cast<DataGridViewColumn>().Select(shown => Value(item, shown.Name)).ToArray());
+                        table.Rows[row].Tag = i;
+                    }
+                }
+                if (table.SortedColumn != null)
+                    table.Sort(table.SortedColumn, table.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
+                DataGridViewRow again = table.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(list[(int)r.Tag], focused));
+                table.CurrentCell = again != null ? again.Cells[0] : table.Rows.Count > 0 ? table.Rows[0].Cells[0] : null;
+            }
+            finally { loading = false; }
+            OnFocusedRowMoved();
             UpdateFooter();
         }
 
@@ -194,79 +320,77 @@ namespace DevExpress.XtraGrid
             if (view != null && view.OptionsView.ShowFooter)
                 foreach (GridColumn column in view.VisibleColumns)
                     foreach (GridSummaryItem item in column.Summary)
-                        if (item.SummaryType != SummaryItemType.None)
-                            texts.Add(item.GetDisplayText(Summarize(item.SummaryType, string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName)));
+                        texts.Add(item.GetDisplayText(Sum(string.IsNullOrEmpty(item.FieldName) ? column.FieldName : item.FieldName)));
             footer.Text = string.Join("    ", texts);
             footer.Visible = texts.Count > 0;
         }
 
-        private object Summarize(SummaryItemType type, string fieldName)
+        /// <summary>The sum of a field over the rows shown (the only summary the screens ask for).</summary>
+        private decimal Sum(string fieldName)
         {
-            var values = new List<decimal>();
-            int count = 0;
-            foreach (DataGridViewRow row in table.Rows)
-            {
-                if (!row.Visible)
-                    continue;
-                count++;
-                object value = LookUpEditBaseField(row.DataBoundItem, fieldName);
-                if (value != null && !(value is DBNull) && value is IConvertible && !(value is string))
-                    values.Add(Convert.ToDecimal(value, CultureInfo.InvariantCulture));
-            }
-            switch (type)
-            {
-                case SummaryItemType.Count: return count;
-                case SummaryItemType.Sum: return values.Sum();
-                case SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average();
-                case SummaryItemType.Min: return values.Count == 0 ? (object)null : values.Min();
-                case SummaryItemType.Max: return values.Count == 0 ? (object)null : values.Max();
-                default: return null;
-            }
-        }
-
-        private static object LookUpEditBaseField(object row, string fieldName)
-        {
-            if (row == null || string.IsNullOrEmpty(fieldName))
-                return null;
-            PropertyDescriptor property = TypeDescriptor.GetProperties(row).Find(fieldName, true);
-            return property == null ? null : property.GetValue(row);
-        }
-
-        internal object CellValue(int rowHandle, string fieldName)
-        {
-            if (rowHandle < 0 || rowHandle >= table.Rows.Count)
-                return null;
-            return LookUpEditBaseField(table.Rows[rowHandle].DataBoundItem, fieldName);
+            return table.Rows.Cast<DataGridViewRow>().Select(r => Value(list[(int)r.Tag], fieldName))
+                .Where(v => v is IConvertible && !(v is string) && !(v is DBNull)).Sum(v => Convert.ToDecimal(v, CultureInfo.InvariantCulture));
         }
 
         internal object RowItem(int rowHandle)
         {
-            return rowHandle >= 0 && rowHandle < table.Rows.Count ? table.Rows[rowHandle].DataBoundItem : null;
+            EnsureLoaded();
+            return rowHandle >= 0 && rowHandle < table.Rows.Count ? list[(int)table.Rows[rowHandle].Tag] : null;
         }
+
+        internal object CellValue(int rowHandle, string fieldName) { return Value(RowItem(rowHandle), fieldName); }
+
+        private object FocusedItem { get { return RowItem(FocusedRow); } }
 
         internal int FocusedRow
         {
-            get { return table.CurrentCell == null ? GridControl.InvalidRowHandle : table.CurrentCell.RowIndex; }
+            get
+            {
+                EnsureLoaded();
+                return table.CurrentCell == null ? InvalidRowHandle : table.CurrentCell.RowIndex;
+            }
             set
             {
                 if (value >= 0 && value < table.Rows.Count && table.Columns.Count > 0)
-                    table.CurrentCell = table.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                    table.CurrentCell = table.Rows[value].Cells[0];
             }
         }
 
-        internal int VisibleRowCount { get { return table.Rows.GetRowCount(DataGridViewElementStates.Visible); } }
+        internal int VisibleRowCount
+        {
+            get
+            {
+                EnsureLoaded();
+                return table.Rows.Count;
+            }
+        }
 
-        public const int InvalidRowHandle = int.MinValue;
+        internal void ChooseFocused()
+        {
+            if (RowChosen != null && FocusedItem != null)
+                RowChosen(FocusedItem);
+        }
 
         private void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            var column = table.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || View == null || e.RowIndex < 0 || table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+            if (View == null || e.RowIndex < 0 || table.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
                 return;
-            var args = new CustomColumnDisplayTextEventArgs(column, e.RowIndex, e.Value, column.DisplayFormat.GetDisplayText(e.Value));
+            var column = (GridColumn)table.Columns[e.ColumnIndex].Tag;
+            var args = new CustomColumnDisplayTextEventArgs(column, (int)table.Rows[e.RowIndex].Tag, e.Value, column.DisplayFormat.GetDisplayText(e.Value));
             View.RaiseCustomColumnDisplayText(args);
             e.Value = args.DisplayText;
             e.FormattingApplied = true;
+        }
+
+        private void OnCellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            if (loading || e.RowIndex < 0)
+                return;
+            PropertyDescriptor field = fields.Find(table.Columns[e.ColumnIndex].Name, true);
+            loading = true;
+            try { field.SetValue(RowItem(e.RowIndex), table.Rows[e.RowIndex].Cells[e.ColumnIndex].Value ?? DBNull.Value); }
+            finally { loading = false; }
+            UpdateFooter();
         }
 
         private void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
@@ -276,29 +400,27 @@ namespace DevExpress.XtraGrid
             if (View != null)
                 View.RaiseRowClick(new RowClickEventArgs(e, e.RowIndex));
             if (RowChosen != null)
-                RowChosen(table.Rows[e.RowIndex].DataBoundItem);
+                RowChosen(RowItem(e.RowIndex));
         }
 
-        private void OnTableKeyDown(object sender, KeyEventArgs e)
-        {
-            OnKeyDown(e);
-            if (!e.Handled && e.KeyCode == Keys.Enter && RowChosen != null && table.CurrentRow != null)
-            {
-                e.Handled = true;
-                RowChosen(table.CurrentRow.DataBoundItem);
-            }
-        }
-
+        /// <summary>Moves the data source's position to the focused item, as a person's click does.</summary>
         private void OnFocusedRowMoved()
         {
             int row = FocusedRow;
-            if (row == focusedRow)
-                return;
-            int previous = focusedRow;
-            focusedRow = row;
-            if (View != null)
-                View.RaiseFocusedRowChanged(new FocusedRowChangedEventArgs(previous, row));
+            CurrencyManager manager = Manager;
+            if (!loading && manager != null && row >= 0)
+                manager.Position = (int)table.Rows[row].Tag;
         }
+    }
+
+    public class GridFormatRule
+    {
+        public string Name { get; set; }
+        public DevExpress.XtraEditors.FormatConditionRuleContains Rule { get; set; }
+    }
+
+    public class GridFormatRuleCollection : Collection<GridFormatRule>
+    {
     }
 
     public class ViewRepositoryCollection : Collection<BaseView>
@@ -342,8 +464,6 @@ namespace DevExpress.XtraGrid
 
     public class GridSummaryItem
     {
-        public GridSummaryItem() { DisplayFormat = ""; }
-
         public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
         {
             SummaryType = summaryType;
@@ -365,8 +485,6 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
-
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
             : base(summaryType, fieldName, displayFormat) { }
     }
@@ -405,11 +523,21 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
         public void EndInit() { LayoutChanged(); }
 
-        public void LayoutChanged()
+        internal void LayoutChanged()
         {
             if (gridControl != null)
                 gridControl.RebuildColumns();
         }
+    }
+
+    public class ViewFilter
+    {
+        private readonly DevExpress.XtraGrid.Views.Grid.GridView view;
+
+        internal ViewFilter(DevExpress.XtraGrid.Views.Grid.GridView view) { this.view = view; }
+
+        /// <summary>Drops the column filters (the auto-filter row's texts).</summary>
+        public void Clear() { view.ClearAutoFilters(); }
     }
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
@@ -430,25 +558,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; private set; }
-        public int FocusedRowHandle { get; private set; }
-    }
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum DrawFocusRectStyle { RowFocus }
+    public enum GridMultiSelectMode { CheckBoxRowSelect }
 
     public class RowClickEventArgs : MouseEventArgs
     {
@@ -489,13 +604,35 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DevExpress.XtraEditors.FindMode FindMode { get; set; }
     }
 
+    public class GridOptionsFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool ShowAllTableValuesInFilterPopup { get; set; }
+        public int ColumnFilterPopupRowCount { get; set; }
+        public ColumnFilterPopupMode ColumnFilterPopupMode { get; set; }
+    }
+
+    public class GridOptionsDetail
+    {
+        public bool EnableMasterViewMode { get; set; } = true;
+        public bool EnableDetailToolTip { get; set; }
+    }
+
+    public class GridOptionsPrint
+    {
+        public bool PrintDetails { get; set; }
+        public bool PrintFilterInfo { get; set; }
+        public bool PrintPreview { get; set; }
+        public bool PrintSelectedRowsOnly { get; set; }
+    }
+
     public class GridOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; }
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool InvertSelection { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; }
+        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
     }
 
@@ -505,7 +642,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
         public AppearanceObject RowSeparator { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
@@ -513,23 +649,54 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : BaseView
     {
         private readonly GridColumnCollection columns;
+        private readonly Dictionary<GridColumn, string> autoFilters = new Dictionary<GridColumn, string>();
 
         public GridView()
         {
             columns = new GridColumnCollection(this);
+            ActiveFilter = new ViewFilter(this);
+        }
+
+        public ViewFilter ActiveFilter { get; private set; }
+
+        internal IEnumerable<KeyValuePair<GridColumn, string>> AutoFilters { get { return autoFilters; } }
+
+        internal string AutoFilterText(GridColumn column)
+        {
+            string text;
+            return autoFilters.TryGetValue(column, out text) ? text : "";
+        }
+
+        internal void SetAutoFilter(GridColumn column, string text)
+        {
+            if (text == "")
+                autoFilters.Remove(column);
+            else
+                autoFilters[column] = text;
+        }
+
+        internal void ClearAutoFilters()
+        {
+            autoFilters.Clear();
+            LayoutChanged();
         }
 
         public GridColumnCollection Columns { get { return columns; } }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsFind OptionsFind { get; } = new GridOptionsFind();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridOptionsFilter OptionsFilter { get; } = new GridOptionsFilter();
+        public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
+        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
+        public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
+        public string ViewCaption { get; set; }
+        public string GroupPanelText { get; set; }
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get; set; }
 
         public event RowClickEventHandler RowClick;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         internal IEnumerable<GridColumn> VisibleColumns
         {
@@ -546,16 +713,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The focused row's list item (a DataRowView for data tables), or null.</summary>
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
-
-        public object GetRow(int rowHandle) { return GridControl == null ? null : GridControl.RowItem(rowHandle); }
+        public object GetFocusedRow() { return GridControl == null ? null : GridControl.RowItem(FocusedRowHandle); }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             return GridControl == null ? null : GridControl.CellValue(rowHandle, fieldName);
         }
-
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
 
         internal void PopulateColumns(PropertyDescriptorCollection fields)
         {
@@ -565,14 +728,20 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void RaiseRowClick(RowClickEventArgs e) { if (RowClick != null) RowClick(this, e); }
         internal void RaiseCustomColumnDisplayText(CustomColumnDisplayTextEventArgs e) { if (CustomColumnDisplayText != null) CustomColumnDisplayText(this, e); }
-        internal void RaiseFocusedRowChanged(FocusedRowChangedEventArgs e) { if (FocusedRowChanged != null) FocusedRowChanged(this, e); }
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith, EndsWith }
-    public enum ColumnFilterPopupMode { Default, Classic, Excel, DateSmart, DateAlt, CheckedList }
+    public enum AutoFilterCondition { Default, Contains }
+    public enum ColumnFilterPopupMode { Classic, Excel, CheckedList }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowAutoFilter { get; set; } = true;
+        public AutoFilterCondition AutoFilterCondition { get; set; }
+    }
 
     public class OptionsColumn
     {
@@ -593,20 +762,12 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
+        public int MaxWidth { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public GridColumnSummaryItemCollection Summary { get { return summary; } }
-
-        public GridColumnSummaryItem SummaryItem
-        {
-            get
-            {
-                if (summary.Count == 0)
-                    summary.Add(new GridColumnSummaryItem());
-                return (GridColumnSummaryItem)summary[0];
-            }
-        }
 
         public string FieldName { get { return fieldName; } set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get { return caption; } set { caption = value ?? ""; Changed(); } }
