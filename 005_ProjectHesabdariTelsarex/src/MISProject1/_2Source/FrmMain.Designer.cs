@@ -54,6 +54,30 @@ namespace ProjectHesabdariRentero
             // 
             // Cash box, salaries and notes buttons
             // 
+            this.btnFrmSandogHazine = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmSandogHazine.Name = "btnFrmSandogHazine";
+            this.btnFrmSandogHazine.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmSandogHazine.Text = ".:: صندوق هزینه ها ::.";
+            this.btnFrmSandogHazine.Click += new System.EventHandler(this.btnFrmSandogHazine_Click);
+            this.panelButtons.Controls.Add(this.btnFrmSandogHazine);
+            this.btnFrmHogogDastmozd = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmHogogDastmozd.Name = "btnFrmHogogDastmozd";
+            this.btnFrmHogogDastmozd.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmHogogDastmozd.Text = ".:: حقوق و دستمزد ها ::.";
+            this.btnFrmHogogDastmozd.Click += new System.EventHandler(this.btnFrmHogogDastmozd_Click);
+            this.panelButtons.Controls.Add(this.btnFrmHogogDastmozd);
+            this.btnFrmRizPardakhtSandog = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmRizPardakhtSandog.Name = "btnFrmRizPardakhtSandog";
+            this.btnFrmRizPardakhtSandog.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmRizPardakhtSandog.Text = ".:: ریزپرداخت های شهریه ها ::.";
+            this.btnFrmRizPardakhtSandog.Click += new System.EventHandler(this.btnFrmRizPardakhtSandog_Click);
+            this.panelButtons.Controls.Add(this.btnFrmRizPardakhtSandog);
+            this.btnFrmNote = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmNote.Name = "btnFrmNote";
+            this.btnFrmNote.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmNote.Text = ".:: مدیریت یاداشت ها ::.";
+            this.btnFrmNote.Click += new System.EventHandler(this.btnFrmNote_Click);
+            this.panelButtons.Controls.Add(this.btnFrmNote);
             // 
             // FrmMain
             // 
@@ -83,5 +107,9 @@ namespace ProjectHesabdariRentero
         // Warehouse
 
         // Cash box, salaries and notes
+        private DevExpress.XtraEditors.SimpleButton btnFrmSandogHazine;
+        private DevExpress.XtraEditors.SimpleButton btnFrmHogogDastmozd;
+        private DevExpress.XtraEditors.SimpleButton btnFrmRizPardakhtSandog;
+        private DevExpress.XtraEditors.SimpleButton btnFrmNote;
     }
 }

@@ -33,6 +33,13 @@ namespace ProjectHesabdariRentero
         #endregion
 
         #region Cash box, salaries and notes
+        private void btnFrmSandogHazine_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmSandogHazine()); }
+
+        private void btnFrmHogogDastmozd_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmHogogDastmozd()); }
+
+        private void btnFrmRizPardakhtSandog_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmRizPardakhtSandog()); }
+
+        private void btnFrmNote_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote()); }
         #endregion
     }
 }

@@ -117,7 +117,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             // viewHogogDastmozdBindingSource
             // 
             this.viewHogogDastmozdBindingSource.DataMember = "ViewHogogDastmozd";
-            this.viewHogogDastmozdBindingSource.DataSource = this.bodybuildingDataBaseDataSet1;
+            this.viewHogogDastmozdBindingSource.DataSource = this.bodybuildingDataBaseDataSet;
             // 
             // bodybuildingDataBaseDataSet1
             // 

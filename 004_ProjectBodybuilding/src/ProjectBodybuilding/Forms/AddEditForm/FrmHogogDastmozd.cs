@@ -23,8 +23,8 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             try
             {
                 gridView1.ActiveFilter.Clear();
-                // Save is enabled only when the tblHogogDastmozd table holds rows.
-                if (bodybuildingDataBaseDataSet.tblHogogDastmozd.Rows.Count > 0)
+                // Save is enabled only when there are employees (tblKarkonan rows) to pay.
+                if (bodybuildingDataBaseDataSet.tblKarkonan.Rows.Count > 0)
                 {
                     btnSave.Enabled = true;
                 }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 
 namespace ProjectBodybuilding.Forms.AddEditForm
 {
@@ -316,7 +315,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
 
                 this.stiReport1.Dictionary.Variables["DateVar"].Value = BehComponents.PersianDateTime.Now.ToShortDateString();
 
-                stiReport1.RegData("tblHazineBindingSource", dv);
+                stiReport1.RegData("tblHazinehaBindingSource", dv);
                 stiReport1.RegData("tblCoBindingSource", dv2);
                 // Synchronize, then Compile, then Render must run in this order so that the newly
                 // registered data and DateVar are in place before the report is built.
@@ -348,7 +347,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
 
                 this.stiReport1.Dictionary.Variables["DateVar"].Value = BehComponents.PersianDateTime.Now.ToShortDateString();
 
-                stiReport1.RegData("tblHazineBindingSource", dv);
+                stiReport1.RegData("tblHazinehaBindingSource", dv);
                 stiReport1.RegData("tblCoBindingSource", dv2);
                 stiReport1.Dictionary.Synchronize();
                 stiReport1.Compile();
