@@ -149,6 +149,11 @@ namespace DevExpress.XtraGrid
         /// <summary>Rows follow the list once the list's changes are done (or at once when asked for).</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded && e.ListChangedType <= ListChangedType.PropertyDescriptorChanged)
+            {
+                Bind();   // the fields changed, e.g. a BindingSource that ends its init after the grid
+                return;
+            }
             if (loading)
                 return;
             dirty = true;
