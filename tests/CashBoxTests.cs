@@ -221,12 +221,12 @@ namespace MISProject1.Tests
                     Assert.Equal(7000000m, total.EditValue);
 
                     Get<GridView>(form, "gridView1").FocusedRowHandle = 0;
-                    form.GetType().GetMethod("gridView1_RowClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, null });
+                    Call(form, "gridView1_RowClick");
                     Get<LorreFen.CMISTextEdit>(form, "txtMablagDaryafti").Text = "8000000";
                     Assert.Equal(new[] { "آیا مایل به ویرایش اطلاعات مورد نظر میباشید؟", "اطلاعات با موفقیت ویرایش شد" }, Answering(() => Click(form, "btnEdit")));
                     Assert.Equal(8000000m, total.EditValue);
 
-                    form.GetType().GetMethod("gridView1_RowClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, null });
+                    Call(form, "gridView1_RowClick");
                     Answering(() => Click(form, "btnDelete"));
                     Assert.Equal(0m, total.EditValue);
                     Assert.Equal(0, Get<GridView>(form, "gridView1").RowCount);
