@@ -160,11 +160,6 @@ namespace DevExpress.XtraGrid
         /// <summary>Rows follow the list once the list's changes are done (or at once when asked for).</summary>
         private void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType >= ListChangedType.PropertyDescriptorAdded && e.ListChangedType <= ListChangedType.PropertyDescriptorChanged)
-            {
-                Bind();   // the fields changed, e.g. a BindingSource that ends its init after the grid
-                return;
-            }
             if (loading)
                 return;
             dirty = true;
@@ -206,7 +201,10 @@ namespace DevExpress.XtraGrid
                 return;
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
-            table.Columns.Clear();
+            bool wasLoading = loading;
+            loading = true;   // clearing the columns clears the rows, which must not reload them meanwhile
+            try { table.Columns.Clear(); }
+            finally { loading = wasLoading; }
             foreach (GridColumn column in view.VisibleColumns)
             {
                 PropertyDescriptor field = fields.Find(column.FieldName, true);
