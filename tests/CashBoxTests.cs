@@ -227,7 +227,7 @@ namespace MISProject1.Tests
                     Assert.Equal(8000000m, total.EditValue);
 
                     Call(form, "gridView1_RowClick");
-                    Answering(() => Click(form, "btnDelete"));
+                    Assert.Equal(new[] { "آیا مایل به حذف اطلاعات مورد نظر میباشید؟", "اطلاعات با موفقیت حذف شد" }, Answering(() => Click(form, "btnDelete")));
                     Assert.Equal(0m, total.EditValue);
                     Assert.Equal(0, Get<GridView>(form, "gridView1").RowCount);
                 }

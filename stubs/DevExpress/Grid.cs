@@ -177,6 +177,8 @@ namespace DevExpress.XtraGrid
 
         private void EnsureLoaded()
         {
+            if (loading)
+                return;
             if (fieldsChanged)
             {
                 fieldsChanged = false;
