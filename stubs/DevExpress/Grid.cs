@@ -177,6 +177,8 @@ namespace DevExpress.XtraGrid
 
         private void EnsureLoaded()
         {
+            if (loading)
+                return;
             if (fieldsChanged)
             {
                 fieldsChanged = false;
@@ -200,7 +202,10 @@ namespace DevExpress.XtraGrid
                 return;
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
-            table.Columns.Clear();
+            bool wasLoading = loading;
+            loading = true;   // clearing the columns clears the rows, which must not reload them meanwhile
+            try { table.Columns.Clear(); }
+            finally { loading = wasLoading; }
             foreach (GridColumn column in view.VisibleColumns)
             {
                 PropertyDescriptor field = fields.Find(column.FieldName, true);
