@@ -182,6 +182,8 @@ namespace DevExpress.XtraGrid
 
         private void EnsureLoaded()
         {
+            if (loading)
+                return;
             if (fieldsChanged)
             {
                 fieldsChanged = false;
@@ -205,8 +207,10 @@ namespace DevExpress.XtraGrid
                 return;
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
-            table.CurrentCell = null;
-            table.Columns.Clear();
+            bool wasLoading = loading;
+            loading = true;   // clearing the columns clears the rows, which must not reload them meanwhile
+            try { table.Columns.Clear(); }
+            finally { loading = wasLoading; }
             foreach (GridColumn column in view.VisibleColumns)
             {
                 PropertyDescriptor field = fields.Find(column.FieldName, true);
