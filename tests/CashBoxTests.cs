@@ -268,6 +268,9 @@ namespace MISProject1.Tests
         public void ANoteIsAddedWithItsShowDateAndAuthor()
         {
             FreshDataBase.Create();
+            ProjectMalekiyatArazi.BaseForm.BaseForm.SelFormSelect = 0;
+            ProjectMalekiyatArazi.BaseForm.BaseForm.btnPress = "Add";
+            ProjectMalekiyatArazi.BaseForm.BaseForm.IDNote = 0;
             Ui.Run(() =>
             {
                 using (var form = new ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote())
