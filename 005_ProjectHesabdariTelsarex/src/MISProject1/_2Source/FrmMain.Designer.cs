@@ -42,6 +42,34 @@ namespace ProjectHesabdariRentero
             // 
             // Land ownership buttons
             // 
+            this.btnFrmZamin = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmZamin.Name = "btnFrmZamin";
+            this.btnFrmZamin.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmZamin.TabIndex = 1;
+            this.btnFrmZamin.Text = ".:: مدیریت اطلاعات زمین های کشاورزی / قطعه ::.";
+            this.btnFrmZamin.Click += new System.EventHandler(this.btnFrmZamin_Click);
+            this.panelButtons.Controls.Add(this.btnFrmZamin);
+            this.btnFrmCheckDirkard = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmCheckDirkard.Name = "btnFrmCheckDirkard";
+            this.btnFrmCheckDirkard.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmCheckDirkard.TabIndex = 2;
+            this.btnFrmCheckDirkard.Text = ".:: لیست دیرکرد چک ها ::.";
+            this.btnFrmCheckDirkard.Click += new System.EventHandler(this.btnFrmCheckDirkard_Click);
+            this.panelButtons.Controls.Add(this.btnFrmCheckDirkard);
+            this.btnFrmGozarshRizPardakht = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmGozarshRizPardakht.Name = "btnFrmGozarshRizPardakht";
+            this.btnFrmGozarshRizPardakht.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmGozarshRizPardakht.TabIndex = 3;
+            this.btnFrmGozarshRizPardakht.Text = ".:: اطلاعات ریزپرداخت های مشتریان ::.";
+            this.btnFrmGozarshRizPardakht.Click += new System.EventHandler(this.btnFrmGozarshRizPardakht_Click);
+            this.panelButtons.Controls.Add(this.btnFrmGozarshRizPardakht);
+            this.btnFrmUpdate = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmUpdate.Name = "btnFrmUpdate";
+            this.btnFrmUpdate.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmUpdate.TabIndex = 4;
+            this.btnFrmUpdate.Text = ".:: اطلاع از بروزرسانی نرم افزار ::.";
+            this.btnFrmUpdate.Click += new System.EventHandler(this.btnFrmUpdate_Click);
+            this.panelButtons.Controls.Add(this.btnFrmUpdate);
             // 
             // Gym club buttons
             // 
@@ -75,6 +103,10 @@ namespace ProjectHesabdariRentero
 
         private System.Windows.Forms.FlowLayoutPanel panelButtons;
         // Land ownership
+        private DevExpress.XtraEditors.SimpleButton btnFrmZamin;
+        private DevExpress.XtraEditors.SimpleButton btnFrmCheckDirkard;
+        private DevExpress.XtraEditors.SimpleButton btnFrmGozarshRizPardakht;
+        private DevExpress.XtraEditors.SimpleButton btnFrmUpdate;
 
         // Gym club
 

@@ -21,6 +21,13 @@ namespace ProjectHesabdariRentero
         }
 
         #region Land ownership
+        private void btnFrmZamin_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.AddEditForm.FrmZamin()); }
+
+        private void btnFrmCheckDirkard_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.ListForm.FrmCheckDirkard()); }
+
+        private void btnFrmGozarshRizPardakht_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.ListForm.FrmGozarshRizPardakht()); }
+
+        private void btnFrmUpdate_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.OtherForm.FrmUpdate()); }
         #endregion
 
         #region Gym club

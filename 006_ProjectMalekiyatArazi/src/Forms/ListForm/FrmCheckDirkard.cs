@@ -291,7 +291,7 @@ namespace ProjectMalekiyatArazi.Forms.ListForm
             BaseForm.BaseForm.btnPress = "Tasviye";
             timer1.Enabled = true;
 
-            ProjectMalekiyatArazi.Forms.AddEditForm.FrmCheckTasviye frmShow = new Forms.AddEditForm.FrmCheckTasviye();
+            ProjectBodybuilding.Forms.AddEditForm.FrmTasviyeCheckHa frmShow = new ProjectBodybuilding.Forms.AddEditForm.FrmTasviyeCheckHa();
             frmShow.ShowDialog();
         }
         //--------------------------------

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using ProjectMalekiyatArazi.BaseForm;
-using ProjectMalekiyatArazi.Functions;
 using DevExpress.XtraEditors;
 using BehComponents;
 
