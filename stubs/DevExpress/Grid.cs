@@ -181,6 +181,7 @@ namespace DevExpress.XtraGrid
             if (fieldsChanged)
             {
                 fieldsChanged = false;
+                dirty = false;
                 RefreshFields();
                 RebuildColumns();
             }
