@@ -586,7 +586,7 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            var view = new GridView();
+            var view = new GridView { OptionsView = { ShowGroupPanel = false } };
             foreach (LookUpColumnInfo info in Properties.Columns)
                 if (info.Visible)
                     view.Columns.Add(new GridColumn { FieldName = info.FieldName, Caption = info.Caption, Visible = true, VisibleIndex = view.Columns.Count });
@@ -608,7 +608,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreatePopupControl()
         {
             Size size = Properties.PopupFormSize.IsEmpty ? new Size(Math.Max(Width, 250), 300) : Properties.PopupFormSize;
-            GridControl grid = CreateGridPopup(Properties.View ?? new GridView(), size);
+            GridControl grid = CreateGridPopup(Properties.View ?? new GridView { OptionsView = { ShowGroupPanel = false } }, size);
             grid.FindPanelVisible = true;
             return grid;
         }

@@ -35,6 +35,8 @@ namespace DevExpress.XtraGrid
         private readonly Panel findPanel = new Panel { Dock = DockStyle.Top, Height = 26, Visible = false, Padding = new Padding(3) };
         private readonly TextBox findBox = new TextBox { Dock = DockStyle.Fill };
         private readonly Panel filterRow = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+        private readonly Label viewCaption = new Label { Dock = DockStyle.Top, Height = 21, Visible = false, TextAlign = ContentAlignment.MiddleCenter };
+        private readonly Label groupPanel = new Label { Dock = DockStyle.Top, Height = 39, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly Label footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private readonly ViewRepositoryCollection viewCollection = new ViewRepositoryCollection();
         private readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
@@ -63,6 +65,8 @@ namespace DevExpress.XtraGrid
             findPanel.Controls.Add(findBox);
             Controls.Add(table);
             Controls.Add(filterRow);
+            Controls.Add(groupPanel);
+            Controls.Add(viewCaption);
             Controls.Add(findPanel);
             Controls.Add(footer);
             findPanel.TabIndex = 0;
@@ -220,6 +224,10 @@ namespace DevExpress.XtraGrid
             table.AutoSizeColumnsMode = view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             table.RowHeadersVisible = view.OptionsView.ShowIndicator;
             findPanel.Visible = FindPanelVisible;
+            viewCaption.Text = view.ViewCaption;
+            viewCaption.Visible = view.OptionsView.ShowViewCaption;
+            groupPanel.Text = view.GroupPanelText;
+            groupPanel.Visible = view.OptionsView.ShowGroupPanel;
             filterRow.Controls.Clear();
             filterRow.Visible = view.OptionsView.ShowAutoFilterRow;
             if (filterRow.Visible)
