@@ -75,10 +75,10 @@ namespace MISProject1.Tests
             return table;
         }
 
-        /// <summary>Plot 7 of Hasan in village 1 (its names as given) and plot 85 of Reza in village 2.</summary>
-        private static void TwoPlots(string sahra = "صحرای شمالی", string agche = "آقچه یک")
+        /// <summary>Plot 7 of Hasan in village 1 and plot 85 of Reza in village 2.</summary>
+        private static void TwoPlots()
         {
-            Insert("tblZamin", 1, 7, 2.5, agche, sahra, 1.5, 1, 1);
+            Insert("tblZamin", 1, 7, 2.5, "آقچه یک", "صحرای شمالی", 1.5, 1, 1);
             Insert("tblZamin", 2, 85, 40, "آقچه دو", "صحرای جنوبی", 30, 2, 2);
         }
 
@@ -183,7 +183,7 @@ namespace MISProject1.Tests
             }
         }
 
-        private void FillPlot(FrmZamin form, string number, string sahra, string agche)
+        private static void FillPlot(FrmZamin form, string number, string sahra, string agche)
         {
             Get<LorreFen.CMISSearchLookUpEdit>(form, "txtMoshtari").EditValue = 1;
             Get<LorreFen.CMISSearchLookUpEdit>(form, "txtRosta").EditValue = 1;
