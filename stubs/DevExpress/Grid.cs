@@ -186,7 +186,6 @@ namespace DevExpress.XtraGrid
             if (fieldsChanged)
             {
                 fieldsChanged = false;
-                dirty = false;
                 RefreshFields();
                 RebuildColumns();
             }
