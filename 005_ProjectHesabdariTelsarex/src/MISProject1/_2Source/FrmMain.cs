@@ -21,6 +21,13 @@ namespace ProjectHesabdariRentero
         }
 
         #region Land ownership
+        private void btnFrmZamin_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.AddEditForm.FrmZamin()); }
+
+        private void btnFrmCheckDirkard_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.ListForm.FrmCheckDirkard()); }
+
+        private void btnFrmGozarshRizPardakht_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.ListForm.FrmGozarshRizPardakht()); }
+
+        private void btnFrmUpdate_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.OtherForm.FrmUpdate()); }
         #endregion
 
         #region Gym club
@@ -47,9 +54,27 @@ namespace ProjectHesabdariRentero
         #endregion
 
         #region Warehouse
+        private void btnFrmListAnbar_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmListAnbar()); }
+
+        private void btnFrmMojodiKala_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmMojodiKala()); }
         #endregion
 
         #region Cash box, salaries and notes
+        private void btnFrmSandogHazine_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmSandogHazine()); }
+
+        private void btnFrmHogogDastmozd_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.AddEditForm.FrmHogogDastmozd()); }
+
+        private void btnFrmRizPardakhtSandog_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmRizPardakhtSandog()); }
+
+        private void btnFrmNote_Click(object sender, EventArgs e)
+        {
+            // FrmNote takes its mode from the shared statics, as a list screen would set them for a
+            // new note.
+            ProjectMalekiyatArazi.BaseForm.BaseForm.SelFormSelect = 0;
+            ProjectMalekiyatArazi.BaseForm.BaseForm.btnPress = "Add";
+            ProjectMalekiyatArazi.BaseForm.BaseForm.IDNote = 0;
+            Open(new ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote());
+        }
         #endregion
     }
 }
