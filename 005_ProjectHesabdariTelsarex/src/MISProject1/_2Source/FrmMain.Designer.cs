@@ -48,6 +48,18 @@ namespace ProjectHesabdariRentero
             // 
             // Installment plans and cheques buttons
             // 
+            this.btnFrmListAgsat = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmListAgsat.Name = "btnFrmListAgsat";
+            this.btnFrmListAgsat.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmListAgsat.Text = ".:: لیست اقساط - بدهکاران ::.";
+            this.btnFrmListAgsat.Click += new System.EventHandler(this.btnFrmListAgsat_Click);
+            this.panelButtons.Controls.Add(this.btnFrmListAgsat);
+            this.btnFrmListCheck = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmListCheck.Name = "btnFrmListCheck";
+            this.btnFrmListCheck.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmListCheck.Text = ".:: لیست چک ها ::.";
+            this.btnFrmListCheck.Click += new System.EventHandler(this.btnFrmListCheck_Click);
+            this.panelButtons.Controls.Add(this.btnFrmListCheck);
             // 
             // Warehouse buttons
             // 
@@ -79,6 +91,8 @@ namespace ProjectHesabdariRentero
         // Gym club
 
         // Installment plans and cheques
+        private DevExpress.XtraEditors.SimpleButton btnFrmListAgsat;
+        private DevExpress.XtraEditors.SimpleButton btnFrmListCheck;
 
         // Warehouse
 

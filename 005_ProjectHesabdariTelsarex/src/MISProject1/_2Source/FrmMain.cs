@@ -27,6 +27,9 @@ namespace ProjectHesabdariRentero
         #endregion
 
         #region Installment plans and cheques
+        private void btnFrmListAgsat_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmListAgsat()); }
+
+        private void btnFrmListCheck_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmListCheck()); }
         #endregion
 
         #region Warehouse

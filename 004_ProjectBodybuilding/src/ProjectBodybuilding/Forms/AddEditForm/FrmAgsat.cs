@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using ProjectMalekiyatArazi.BaseForm;
-using ProjectBodybuilding.Forms.ListaForm;
 using ProjectBodybuilding.Forms.AddEditForm;
-using ProjectBodybuilding.MyObject;
-using ProjectBodybuilding.BL;
 
 namespace ProjectBodybuilding.Forms.AddEditForm
 {

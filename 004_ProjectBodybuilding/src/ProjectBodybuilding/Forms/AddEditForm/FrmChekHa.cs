@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using ProjectBodybuilding.Classes;
 using ProjectMalekiyatArazi.BaseForm;
 
 namespace ProjectBodybuilding.Forms.AddEditForm
