@@ -44,7 +44,7 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(value); }
         }
 
-        /// <summary>Setting the text sets the value that it reads as (a number under a numeric mask).</summary>
+        /// <summary>Setting the text sets the value that it reads as (a number under a numeric mask; empty text stays "").</summary>
         public override string Text
         {
             get { return base.Text; }
@@ -104,7 +104,7 @@ namespace DevExpress.XtraEditors
         protected virtual object ParseText(string text)
         {
             decimal number;
-            if (!NumericMask)
+            if (!NumericMask || text == "")
                 return text;
             return TryGetNumber(text, out number) ? (object)number : null;
         }

@@ -200,6 +200,7 @@ namespace DevExpress.XtraGrid
                 return;
             if (view.Columns.Count == 0)
                 view.PopulateColumns(fields);
+            table.CurrentCell = null;
             table.Columns.Clear();
             foreach (GridColumn column in view.VisibleColumns)
             {
