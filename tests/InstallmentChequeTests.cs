@@ -118,7 +118,7 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                new tblAgsatPardakhtTableAdapter().InsertQuery("4711", "رضا", 300000, "1403/01/10", "1403/02/10", true, 0, 1);
+                PaidOnce();
                 using (var list = Load(new FrmListAgsat()))
                 {
                     Choose(list, 0);
@@ -192,7 +192,7 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                new tblAgsatPardakhtTableAdapter().InsertQuery("4711", "رضا", 300000, "1403/01/10", "1403/02/10", true, 0, 1);
+                PaidOnce();
                 using (var list = Load(new FrmListAgsat()))
                 {
                     var shown = Preview(() => Call(list, "barSubItem1_ItemClick"));
@@ -241,10 +241,8 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                using (var pay = Show(new FrmAgsatPArdakht()))
+                using (var pay = PlanPayments("4711"))
                 {
-                    Get<TextEdit>(pay, "txtNumberGest").Text = "4711";
-                    Click(pay, "cmisSimpleButton1");
                     Pay(pay, "300000", paid);
                     Assert.Equal(next, Payments("4711").Single()["DateNext"]);
                     Assert.Equal(next, Get<Control>(pay, "t9").Text);
@@ -260,10 +258,8 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                using (var pay = Show(new FrmAgsatPArdakht()))
+                using (var pay = PlanPayments(number))
                 {
-                    Get<TextEdit>(pay, "txtNumberGest").Text = number;
-                    Click(pay, "cmisSimpleButton1");
                     Assert.Equal(message, said.Last());
                     Assert.False(Get<Control>(pay, "btnSave").Enabled);
                 }
@@ -279,10 +275,8 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                using (var pay = Show(new FrmAgsatPArdakht()))
+                using (var pay = PlanPayments("4711"))
                 {
-                    Get<TextEdit>(pay, "txtNumberGest").Text = "4711";
-                    Click(pay, "cmisSimpleButton1");
                     Get<CheckEdit>(pay, "CheckedMablagOther").Checked = anyAmount;
                     Pay(pay, amount, "1403/01/10");
                     Assert.Equal(message, said.Last());
@@ -297,11 +291,9 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                new tblAgsatPardakhtTableAdapter().InsertQuery("4711", "رضا", 300000, "1403/01/10", "1403/02/10", true, 0, 1);
-                using (var pay = Show(new FrmAgsatPArdakht()))
+                PaidOnce();
+                using (var pay = PlanPayments("4711"))
                 {
-                    Get<TextEdit>(pay, "txtNumberGest").Text = "4711";
-                    Click(pay, "cmisSimpleButton1");
                     Enter(pay, "300000", "1403/02/10");
                     Click(pay, "btnTasviye");
                     Assert.Equal("مبلغ باقیمانده برای تسویه اقساط " + Money(600000) + " می باشد", said.Last());
@@ -316,11 +308,9 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 600000, 2);
-                new tblAgsatPardakhtTableAdapter().InsertQuery("4711", "رضا", 300000, "1403/01/10", "1403/02/10", true, 0, 1);
-                using (var pay = Show(new FrmAgsatPArdakht()))
+                PaidOnce();
+                using (var pay = PlanPayments("4711"))
                 {
-                    Get<TextEdit>(pay, "txtNumberGest").Text = "4711";
-                    Click(pay, "cmisSimpleButton1");
                     Pay(pay, "300000", "1403/02/10");
                     Assert.Contains("اقساط به طور کامل پرداخت شده است ، آیا مایل به تسویه حساب اقساط میباشید؟", said);
                     Assert.True(new tblAgsatTableAdapter().VaziyatTasviye("4711").Value);
@@ -346,7 +336,7 @@ namespace MISProject1.Tests
             Run(() =>
             {
                 Plan("4711", 900000, 3);
-                new tblAgsatPardakhtTableAdapter().InsertQuery("4711", "رضا", 300000, "1403/01/10", "1403/02/10", true, 0, 1);
+                PaidOnce();
                 BaseForm.IDGestHa = 1;
                 BaseForm.SelFormSelect = 1;
                 BaseForm.btnPress = "Edit";
@@ -629,6 +619,12 @@ namespace MISProject1.Tests
             new tblAgsatTableAdapter().InsertQuery(code, member ?? Member("علی رضایی"), "0", count, debt, date, "ندارد", false, "0000/00/00", 0);
         }
 
+        /// <summary>The first installment of plan 4711 (id 1), paid.</summary>
+        private static void PaidOnce()
+        {
+            new tblAgsatPardakhtTableAdapter().InsertQuery("4711", "رضا", 300000, "1403/01/10", "1403/02/10", true, 0, 1);
+        }
+
         private static void Cheque(string number, string kind = Received)
         {
             new tblCheckTableAdapter().InsertQuery("0", number, "ملت", "سارا احمدی", "0", "1403/03/01", 5000000, "رضا", "ندارد", false, "0000/00/00", "1403/02/20", 0, "09120000000", kind);
@@ -663,6 +659,15 @@ namespace MISProject1.Tests
         }
 
         private static string Money(long amount) { return amount.ToString("C1", CultureInfo.CurrentCulture); }
+
+        /// <summary>The payments screen with the plan of that number looked up, as its search button does.</summary>
+        private static FrmAgsatPArdakht PlanPayments(string number)
+        {
+            var pay = Show(new FrmAgsatPArdakht());
+            Get<TextEdit>(pay, "txtNumberGest").Text = number;
+            Click(pay, "cmisSimpleButton1");
+            return pay;
+        }
 
         private static void Enter(Form pay, string amount, string date)
         {
