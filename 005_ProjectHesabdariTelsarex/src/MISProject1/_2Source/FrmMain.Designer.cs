@@ -42,6 +42,30 @@ namespace ProjectHesabdariRentero
             // 
             // Land ownership buttons
             // 
+            this.btnFrmZamin = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmZamin.Name = "btnFrmZamin";
+            this.btnFrmZamin.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmZamin.Text = ".:: مدیریت اطلاعات زمین های کشاورزی / قطعه ::.";
+            this.btnFrmZamin.Click += new System.EventHandler(this.btnFrmZamin_Click);
+            this.panelButtons.Controls.Add(this.btnFrmZamin);
+            this.btnFrmCheckDirkard = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmCheckDirkard.Name = "btnFrmCheckDirkard";
+            this.btnFrmCheckDirkard.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmCheckDirkard.Text = ".:: لیست دیرکرد چک ها ::.";
+            this.btnFrmCheckDirkard.Click += new System.EventHandler(this.btnFrmCheckDirkard_Click);
+            this.panelButtons.Controls.Add(this.btnFrmCheckDirkard);
+            this.btnFrmGozarshRizPardakht = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmGozarshRizPardakht.Name = "btnFrmGozarshRizPardakht";
+            this.btnFrmGozarshRizPardakht.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmGozarshRizPardakht.Text = ".:: اطلاعات ریزپرداخت های مشتریان ::.";
+            this.btnFrmGozarshRizPardakht.Click += new System.EventHandler(this.btnFrmGozarshRizPardakht_Click);
+            this.panelButtons.Controls.Add(this.btnFrmGozarshRizPardakht);
+            this.btnFrmUpdate = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmUpdate.Name = "btnFrmUpdate";
+            this.btnFrmUpdate.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmUpdate.Text = ".:: اطلاع از بروزرسانی نرم افزار ::.";
+            this.btnFrmUpdate.Click += new System.EventHandler(this.btnFrmUpdate_Click);
+            this.panelButtons.Controls.Add(this.btnFrmUpdate);
             // 
             // Gym club buttons
             // 
@@ -63,9 +87,45 @@ namespace ProjectHesabdariRentero
             // 
             // Warehouse buttons
             // 
+            this.btnFrmListAnbar = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmListAnbar.Name = "btnFrmListAnbar";
+            this.btnFrmListAnbar.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmListAnbar.Text = ".:: اطلاعات کالا های ورودی و خروجی انبار ::.";
+            this.btnFrmListAnbar.Click += new System.EventHandler(this.btnFrmListAnbar_Click);
+            this.panelButtons.Controls.Add(this.btnFrmListAnbar);
+            this.btnFrmMojodiKala = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmMojodiKala.Name = "btnFrmMojodiKala";
+            this.btnFrmMojodiKala.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmMojodiKala.Text = ".:: مشاهده موجودی کالا ::.";
+            this.btnFrmMojodiKala.Click += new System.EventHandler(this.btnFrmMojodiKala_Click);
+            this.panelButtons.Controls.Add(this.btnFrmMojodiKala);
             // 
             // Cash box, salaries and notes buttons
             // 
+            this.btnFrmSandogHazine = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmSandogHazine.Name = "btnFrmSandogHazine";
+            this.btnFrmSandogHazine.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmSandogHazine.Text = ".:: صندوق هزینه ها ::.";
+            this.btnFrmSandogHazine.Click += new System.EventHandler(this.btnFrmSandogHazine_Click);
+            this.panelButtons.Controls.Add(this.btnFrmSandogHazine);
+            this.btnFrmHogogDastmozd = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmHogogDastmozd.Name = "btnFrmHogogDastmozd";
+            this.btnFrmHogogDastmozd.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmHogogDastmozd.Text = ".:: حقوق و دستمزد ها ::.";
+            this.btnFrmHogogDastmozd.Click += new System.EventHandler(this.btnFrmHogogDastmozd_Click);
+            this.panelButtons.Controls.Add(this.btnFrmHogogDastmozd);
+            this.btnFrmRizPardakhtSandog = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmRizPardakhtSandog.Name = "btnFrmRizPardakhtSandog";
+            this.btnFrmRizPardakhtSandog.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmRizPardakhtSandog.Text = ".:: ریزپرداخت های شهریه ها ::.";
+            this.btnFrmRizPardakhtSandog.Click += new System.EventHandler(this.btnFrmRizPardakhtSandog_Click);
+            this.panelButtons.Controls.Add(this.btnFrmRizPardakhtSandog);
+            this.btnFrmNote = new DevExpress.XtraEditors.SimpleButton();
+            this.btnFrmNote.Name = "btnFrmNote";
+            this.btnFrmNote.Size = new System.Drawing.Size(200, 40);
+            this.btnFrmNote.Text = ".:: مدیریت یاداشت ها ::.";
+            this.btnFrmNote.Click += new System.EventHandler(this.btnFrmNote_Click);
+            this.panelButtons.Controls.Add(this.btnFrmNote);
             // 
             // FrmMain
             // 
@@ -87,6 +147,10 @@ namespace ProjectHesabdariRentero
 
         private System.Windows.Forms.FlowLayoutPanel panelButtons;
         // Land ownership
+        private DevExpress.XtraEditors.SimpleButton btnFrmZamin;
+        private DevExpress.XtraEditors.SimpleButton btnFrmCheckDirkard;
+        private DevExpress.XtraEditors.SimpleButton btnFrmGozarshRizPardakht;
+        private DevExpress.XtraEditors.SimpleButton btnFrmUpdate;
 
         // Gym club
 
@@ -95,7 +159,13 @@ namespace ProjectHesabdariRentero
         private DevExpress.XtraEditors.SimpleButton btnFrmListCheck;
 
         // Warehouse
+        private DevExpress.XtraEditors.SimpleButton btnFrmListAnbar;
+        private DevExpress.XtraEditors.SimpleButton btnFrmMojodiKala;
 
         // Cash box, salaries and notes
+        private DevExpress.XtraEditors.SimpleButton btnFrmSandogHazine;
+        private DevExpress.XtraEditors.SimpleButton btnFrmHogogDastmozd;
+        private DevExpress.XtraEditors.SimpleButton btnFrmRizPardakhtSandog;
+        private DevExpress.XtraEditors.SimpleButton btnFrmNote;
     }
 }
