@@ -37,7 +37,7 @@ namespace ProjectHesabdariRentero
             this.panelButtons.Location = new System.Drawing.Point(0, 0);
             this.panelButtons.Name = "panelButtons";
             this.panelButtons.Padding = new System.Windows.Forms.Padding(12);
-            this.panelButtons.Size = new System.Drawing.Size(624, 441);
+            this.panelButtons.Size = new System.Drawing.Size(660, 400);
             this.panelButtons.TabIndex = 0;
             // 
             // Land ownership buttons
@@ -185,7 +185,7 @@ namespace ProjectHesabdariRentero
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(624, 441);
+            this.ClientSize = new System.Drawing.Size(660, 400);
             this.Controls.Add(this.panelButtons);
             this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.Name = "FrmMain";
