@@ -279,7 +279,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
         {
             // The total is recomputed only when labelT1 holds one of the listed unit names. Any
             // other unit text leaves txtMablagKol and MablagKolKala unchanged.
-            if (labelT1.Text == "متر" || labelT1.Text == "متر مربع" || labelT1.Text == "لیتر" || labelT1.Text == "گرم" || labelT1.Text == "کیلوگرم" || labelT1.Text == "تن")
+            if (labelT1.Text == "متر" || labelT1.Text == "مترمربع" || labelT1.Text == "لیتر" || labelT1.Text == "گرم" || labelT1.Text == "کیلو" || labelT1.Text == "تن" || labelT1.Text == "متر مربع" || labelT1.Text == "کیلوگرم")
             {
                 // An empty price or quantity returns without touching the total, so the last
                 // computed value stays in txtMablagKol.
@@ -296,7 +296,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 }
 
             }
-            if (labelT1.Text == "عدد" || labelT1.Text == "قلم" || labelT1.Text == "دستگاه" || labelT1.Text == "قطعه" || labelT1.Text == "نخ")
+            if (labelT1.Text == "عدد" || labelT1.Text == "قلم" || labelT1.Text == "جعبه" || labelT1.Text == "شاخه" || labelT1.Text == "کارتون" || labelT1.Text == "دستگاه" || labelT1.Text == "قطعه" || labelT1.Text == "نخ")
             {
                 if (string.IsNullOrEmpty(Convert.ToString(txtMablagFrosh.EditValue)) || string.IsNullOrEmpty(Convert.ToString(txtVrodi.EditValue)))
                 {
