@@ -12,21 +12,13 @@ using ProjectBodybuilding.Forms.ListForm;
 using Stimulsoft.Report;
 using Xunit;
 
+using static MISProject1.Tests.Screen;
+
 namespace MISProject1.Tests
 {
     /// <summary>The cash box (expenses, tuition receipts), salaries and notes, through their screens.</summary>
     public class CashBoxTests
     {
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, null });
-        }
-
         private static void Click(object form, string button)
         {
             Get<Button>(form, button).PerformClick();
@@ -59,16 +51,6 @@ namespace MISProject1.Tests
         private static List<string> Column(GridView view, string field)
         {
             return Enumerable.Range(0, view.RowCount).Select(i => Convert.ToString(view.GetRowCellValue(i, field))).ToList();
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in All(child))
-                    yield return inner;
-            }
         }
 
         /// <summary>Runs the job with every dialog answered Yes; returns the dialogs' texts.</summary>

@@ -15,6 +15,8 @@ using Stimulsoft.Report;
 using Xunit;
 using Statics = ProjectMalekiyatArazi.BaseForm.BaseForm;
 
+using static MISProject1.Tests.Screen;
+
 namespace MISProject1.Tests
 {
     /// <summary>The gym screens: fee tables, members, payments, a member's statement and the tuitions falling due.</summary>
@@ -31,16 +33,6 @@ namespace MISProject1.Tests
         private static string Persian(DateTime day)
         {
             return Calendar.GetYear(day) + "/" + Calendar.GetMonth(day).ToString("00") + "/" + Calendar.GetDayOfMonth(day).ToString("00");
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Call(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, null });
         }
 
         private static void Click(object form, string button)

@@ -19,6 +19,8 @@ using Stimulsoft.Report;
 using Xunit;
 using BaseForm = ProjectMalekiyatArazi.BaseForm.BaseForm;
 
+using static MISProject1.Tests.Screen;
+
 namespace MISProject1.Tests
 {
     /// <summary>The installment-plan and cheque screens, driven through their own handlers on a fresh database.</summary>
@@ -784,25 +786,5 @@ namespace MISProject1.Tests
             return (string)shown["Variables"].Rows.Cast<DataRow>().Single(r => (string)r["Name"] == name)["Value"];
         }
 
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
-        }
-
-        private static void Call(object form, string handler)
-        {
-            try { form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, null }); }
-            catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in All(child))
-                    yield return inner;
-            }
-        }
     }
 }

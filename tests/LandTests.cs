@@ -19,6 +19,8 @@ using ProjectMalekiyatArazi.Forms.OtherForm;
 using Stimulsoft.Report;
 using Xunit;
 
+using static MISProject1.Tests.Screen;
+
 namespace MISProject1.Tests
 {
     /// <summary>
@@ -88,26 +90,6 @@ namespace MISProject1.Tests
             var pc = new PersianCalendar();
             DateTime d = DateTime.Today.AddDays(days);
             return pc.GetYear(d) + "/" + pc.GetMonth(d).ToString("00") + "/" + pc.GetDayOfMonth(d).ToString("00");
-        }
-
-        private static IEnumerable<Control> All(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in All(child))
-                    yield return inner;
-            }
-        }
-
-        private static T Get<T>(Form form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Call(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, null });
         }
 
         private static void Click(Form form, string button)

@@ -29,7 +29,7 @@ namespace MISProject1.Tests
             string[] captions = null;
             XtraMessageBox.TestAnswer = dialog =>
             {
-                captions = AllControls(dialog).OfType<SimpleButton>().Select(b => b.Text).ToArray();
+                captions = Screen.All(dialog).OfType<SimpleButton>().Select(b => b.Text).ToArray();
                 return DialogResult.No;
             };
             try
@@ -48,14 +48,5 @@ namespace MISProject1.Tests
             }
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control inner in AllControls(child))
-                    yield return inner;
-            }
-        }
     }
 }

@@ -15,6 +15,8 @@ using ProjectMalekiyatArazi.BaseForm;
 using Stimulsoft.Report;
 using Xunit;
 
+using static MISProject1.Tests.Screen;
+
 namespace MISProject1.Tests
 {
     /// <summary>
@@ -368,16 +370,6 @@ namespace MISProject1.Tests
         {
             if (failure != null)
                 throw new Exception("In a dialog: " + failure.Message, failure);
-        }
-
-        private static T Get<T>(object form, string field)
-        {
-            return (T)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-        }
-
-        private static void Call(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
         }
 
         private static IEnumerable<Label> Labels(Control control)
