@@ -68,23 +68,9 @@ namespace DevExpress.XtraBars
         public BarItem Item { get; private set; }
     }
 
-    public class LinksInfo : Collection<LinkPersistInfo>
-    {
-        public void AddRange(LinkPersistInfo[] links)
-        {
-            foreach (LinkPersistInfo link in links)
-                Add(link);
-        }
-    }
+    public class LinksInfo : DevExpress.Utils.RangeCollection<LinkPersistInfo> { }
 
-    public class BarItems : Collection<BarItem>
-    {
-        public void AddRange(BarItem[] items)
-        {
-            foreach (BarItem item in items)
-                Add(item);
-        }
-    }
+    public class BarItems : DevExpress.Utils.RangeCollection<BarItem> { }
 
     public class BarManager : Component, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
     {

@@ -437,23 +437,9 @@ namespace DevExpress.XtraGrid
     {
     }
 
-    public class ViewRepositoryCollection : Collection<BaseView>
-    {
-        public void AddRange(BaseView[] views)
-        {
-            foreach (BaseView view in views)
-                Add(view);
-        }
-    }
+    public class ViewRepositoryCollection : DevExpress.Utils.RangeCollection<BaseView> { }
 
-    public class RepositoryItemCollection : Collection<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items)
-        {
-            foreach (RepositoryItem item in items)
-                Add(item);
-        }
-    }
+    public class RepositoryItemCollection : DevExpress.Utils.RangeCollection<RepositoryItem> { }
 
     public class NavigatorButton
     {
@@ -503,14 +489,7 @@ namespace DevExpress.XtraGrid
             : base(summaryType, fieldName, displayFormat) { }
     }
 
-    public class GridColumnSummaryItemCollection : Collection<GridSummaryItem>
-    {
-        public void AddRange(GridSummaryItem[] items)
-        {
-            foreach (GridSummaryItem item in items)
-                Add(item);
-        }
-    }
+    public class GridColumnSummaryItemCollection : DevExpress.Utils.RangeCollection<GridSummaryItem> { }
 }
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -819,7 +798,7 @@ namespace DevExpress.XtraGrid.Columns
         }
     }
 
-    public class GridColumnCollection : Collection<GridColumn>
+    public class GridColumnCollection : DevExpress.Utils.RangeCollection<GridColumn>
     {
         private readonly GridView view;
 
@@ -827,11 +806,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn this[string fieldName] { get { return this.FirstOrDefault(c => c.FieldName == fieldName); } }
 
-        public void AddRange(GridColumn[] columns)
-        {
-            foreach (GridColumn column in columns)
-                Add(column);
-        }
 
         internal void AddQuietly(GridColumn column)
         {

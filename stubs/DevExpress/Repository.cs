@@ -99,15 +99,10 @@ namespace DevExpress.XtraEditors.Controls
         private void OnChanged() { if (Changed != null) Changed(this, EventArgs.Empty); }
     }
 
-    public class EditorButtonCollection : Collection<EditorButton>
+    public class EditorButtonCollection : DevExpress.Utils.RangeCollection<EditorButton>
     {
         internal event EventHandler Changed;
 
-        public void AddRange(EditorButton[] buttons)
-        {
-            foreach (EditorButton button in buttons)
-                Add(button);
-        }
 
         protected override void InsertItem(int index, EditorButton item)
         {
@@ -134,14 +129,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
 
-    public class ComboBoxItemCollection : Collection<object>
-    {
-        public void AddRange(object[] items)
-        {
-            foreach (object item in items)
-                Add(item);
-        }
-    }
+    public class ComboBoxItemCollection : DevExpress.Utils.RangeCollection<object> { }
 
     public class LookUpColumnInfo
     {
@@ -162,14 +150,7 @@ namespace DevExpress.XtraEditors.Controls
         public bool Visible { get; private set; }
     }
 
-    public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
-    {
-        public void AddRange(LookUpColumnInfo[] columns)
-        {
-            foreach (LookUpColumnInfo column in columns)
-                Add(column);
-        }
-    }
+    public class LookUpColumnInfoCollection : DevExpress.Utils.RangeCollection<LookUpColumnInfo> { }
 
     public class RadioGroupItem
     {
@@ -178,15 +159,10 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; private set; }
     }
 
-    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    public class RadioGroupItemCollection : DevExpress.Utils.RangeCollection<RadioGroupItem>
     {
         internal event EventHandler Changed;
 
-        public void AddRange(RadioGroupItem[] items)
-        {
-            foreach (RadioGroupItem item in items)
-                Add(item);
-        }
 
         protected override void InsertItem(int index, RadioGroupItem item)
         {

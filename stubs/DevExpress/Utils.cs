@@ -3,6 +3,7 @@
 // FormatInfo really formats.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -12,6 +13,16 @@ namespace DevExpress.Utils
     public enum VertAlignment { Center, Top }
     public enum FormatType { None, Numeric }
     public enum DefaultBoolean { True, False }
+
+    /// <summary>The collections that the designers fill with AddRange.</summary>
+    public class RangeCollection<T> : Collection<T>
+    {
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+                Add(item);
+        }
+    }
 
     public class AppearanceOptions
     {
