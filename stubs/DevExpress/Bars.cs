@@ -3,7 +3,6 @@
 // choosing an item raises the item's ItemClick. Looks are plain settings.
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
