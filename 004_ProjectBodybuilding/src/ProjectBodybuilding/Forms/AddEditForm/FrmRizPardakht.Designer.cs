@@ -566,6 +566,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             this.btnExit.Size = new System.Drawing.Size(80, 26);
             this.btnExit.TabIndex = 312;
             this.btnExit.Text = "خروج (Esc)";
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // tblPardakhtiHaTableAdapter
             // 
@@ -1205,6 +1206,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             this.Name = "FrmRizPardakht";
             this.Text = ".:: ریز پرداخت های اعضای باشگاه ::.";
             this.Load += new System.EventHandler(this.FrmRizPardakht_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmRizPardakht_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.groupControl4)).EndInit();
             this.groupControl4.ResumeLayout(false);
             this.groupControl4.PerformLayout();

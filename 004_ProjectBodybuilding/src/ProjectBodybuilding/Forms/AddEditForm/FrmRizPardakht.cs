@@ -187,6 +187,16 @@ namespace ProjectBodybuilding.Forms.AddEditForm {
             }
         }
 
+        private void btnExit_Click(object sender, EventArgs e) {
+            Close();
+        }
+
+        private void FrmRizPardakht_KeyDown(object sender, KeyEventArgs e) {
+            if (e.KeyCode == Keys.Escape) {
+                btnExit_Click(sender, e);
+            }
+        }
+
 
 
 
