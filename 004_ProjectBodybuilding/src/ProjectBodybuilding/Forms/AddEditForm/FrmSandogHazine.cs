@@ -365,7 +365,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-
+            RefreshRecord(true);
         }
     }
 }
