@@ -176,7 +176,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             this.txtSaleMali.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
             this.txtSaleMali.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
             this.txtSaleMali.RequiredField = true;
-            this.txtSaleMali.RequiredFieldCaption = "شماره موبایل";
+            this.txtSaleMali.RequiredFieldCaption = "سال مالی";
             this.txtSaleMali.Size = new System.Drawing.Size(57, 20);
             this.txtSaleMali.TabIndex = 117;
             this.txtSaleMali.TypeAllChar = false;
