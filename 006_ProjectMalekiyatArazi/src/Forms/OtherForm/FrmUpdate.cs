@@ -37,6 +37,7 @@ namespace ProjectMalekiyatArazi.Forms.OtherForm
             }
             else
             {
+                progressPanel1.Invoke((MethodInvoker)(() => progressPanel1.Visible = false));
                 XtraMessageBox.Show(this, "مشکل در شناسایی نسخه جدید نرم افزار", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             }
 
@@ -66,6 +67,7 @@ namespace ProjectMalekiyatArazi.Forms.OtherForm
             }
             catch (Exception ex)
             {
+                progressPanel1.Invoke((MethodInvoker)(() => progressPanel1.Visible = false));
                 XtraMessageBox.Show(this, ex.Message, "پیغام خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
             }
         }
