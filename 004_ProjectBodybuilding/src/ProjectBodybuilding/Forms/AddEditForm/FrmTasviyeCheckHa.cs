@@ -78,6 +78,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 {
                     BodybuildingDataBaseDataSet.tblCheckRow row =
                         bodybuildingDataBaseDataSet.tblCheck.Rows[0] as BodybuildingDataBaseDataSet.tblCheckRow;
+                    ProjectMalekiyatArazi.BaseForm.BaseForm.IDCheckHa = Convert.ToInt64(row["IDCheck"]);
 
                     t1.Text = row.NameBank;
                     t2.Text = row.SahebHesab;
