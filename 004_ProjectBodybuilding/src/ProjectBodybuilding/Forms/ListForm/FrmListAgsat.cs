@@ -505,6 +505,8 @@ namespace ProjectBodybuilding.Forms.ListForm
             // -1 tells the shared dialog this is a new record. 0 means nothing is selected, and a
             // positive value is the IDAgsat of the clicked row.
             ProjectMalekiyatArazi.BaseForm.BaseForm.IDGestHa = -1;
+            // The code is kept non-zero as well, so the timer waits until the dialog resets it.
+            ProjectMalekiyatArazi.BaseForm.BaseForm.CodeAgsatT = "-1";
             ProjectMalekiyatArazi.BaseForm.BaseForm.SelFormSelect = 0;
             timer1.Enabled = true;
             ProjectMalekiyatArazi.BaseForm.BaseForm.btnPress = "Add";

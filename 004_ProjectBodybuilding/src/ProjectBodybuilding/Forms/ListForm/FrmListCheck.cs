@@ -411,9 +411,10 @@ namespace ProjectBodybuilding.Forms.ListForm
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            // -1 keeps the ID non-zero while the add dialog is open, so the timer's IDCheckHa == 0
-            // test does not fire until the dialog sets it.
+            // -1 keeps the ID and the number non-zero while the add dialog is open, so neither of
+            // the timer's tests fires until the dialog resets them.
             BaseForm.IDCheckHa = -1;
+            BaseForm.NumberCheckT = "-1";
             BaseForm.SelFormSelect = 0;
             BaseForm.btnPress = "Add";
             timer1.Enabled = true;
