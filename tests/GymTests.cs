@@ -40,25 +40,6 @@ namespace MISProject1.Tests
             Get<Button>(form, button).PerformClick();
         }
 
-        private static void ClickRow(object form, int row)
-        {
-            Get<GridView>(form, "gridView1").FocusedRowHandle = row;
-            Call(form, "gridView1_RowClick");
-        }
-
-        /// <summary>Lets the windows take their pending work (grid reloads, timers) until the condition holds.</summary>
-        private static bool Pump(Func<bool> done)
-        {
-            for (int i = 0; i < 100; i++)
-            {
-                Application.DoEvents();
-                if (done())
-                    return true;
-                Thread.Sleep(20);
-            }
-            return false;
-        }
-
         private static DataRow[] Rows(object form)
         {
             var grid = Get<GridView>(form, "gridView1");
@@ -92,31 +73,6 @@ namespace MISProject1.Tests
                 foreach (string text in Texts(child))
                     yield return text;
             }
-        }
-
-        /// <summary>Acts on the <typeparamref name="T"/> dialog once it is shown, then closes it if it is still open.</summary>
-        private static void WhenShown<T>(Action<T> act) where T : Form
-        {
-            WhenShown(typeof(T), dialog => act((T)dialog));
-        }
-
-        private static void WhenShown(Type type, Action<Form> act)
-        {
-            EventHandler idle = null;
-            idle = (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type && f.Visible);
-                if (dialog == null)
-                    return;
-                Application.Idle -= idle;
-                try { act(dialog); }
-                finally
-                {
-                    if (!dialog.IsDisposed && dialog.Visible)
-                        dialog.Close();
-                }
-            };
-            Application.Idle += idle;
         }
 
         /// <summary>The rows of each data source that the print preview lists.</summary>

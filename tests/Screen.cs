@@ -1,7 +1,11 @@
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 
 namespace MISProject1.Tests
 {
@@ -18,6 +22,50 @@ namespace MISProject1.Tests
         {
             try { form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, null }); }
             catch (TargetInvocationException ex) { ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
+        }
+
+        public static void ClickRow(object form, int row)
+        {
+            Get<GridView>(form, "gridView1").FocusedRowHandle = row;
+            Call(form, "gridView1_RowClick");
+        }
+
+        /// <summary>Lets the windows take their pending work (grid reloads, timers) until the condition holds.</summary>
+        public static bool Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                Application.DoEvents();
+                if (done())
+                    return true;
+                Thread.Sleep(20);
+            }
+            return false;
+        }
+
+        /// <summary>Acts on the <typeparamref name="T"/> dialog once it is shown, then closes it if it is still open.</summary>
+        public static void WhenShown<T>(Action<T> act) where T : Form
+        {
+            WhenShown(typeof(T), dialog => act((T)dialog));
+        }
+
+        public static void WhenShown(Type type, Action<Form> act)
+        {
+            EventHandler idle = null;
+            idle = (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == type && f.Visible);
+                if (dialog == null)
+                    return;
+                Application.Idle -= idle;
+                try { act(dialog); }
+                finally
+                {
+                    if (!dialog.IsDisposed && dialog.Visible)
+                        dialog.Close();
+                }
+            };
+            Application.Idle += idle;
         }
 
         public static IEnumerable<Control> All(Control parent)
