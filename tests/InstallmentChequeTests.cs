@@ -435,6 +435,68 @@ namespace MISProject1.Tests
             });
         }
 
+        [Fact]
+        public void TheChequeCalledUpOnTheCashScreenIsTheOneCashed()
+        {
+            Run(() =>
+            {
+                Cheque("654321");
+                Cheque("123456");
+                using (var list = Load(new FrmListCheck()))
+                {
+                    var grid = Get<GridView>(list, "gridView1");
+                    Choose(list, Enumerable.Range(0, grid.RowCount).Single(i => (string)grid.GetRowCellValue(i, "NumberCheck") == "654321"));
+                    Modal<FrmTasviyeCheckHa>(() => Click(list, "btnTasviye"), cash =>
+                    {
+                        Assert.Equal("654321", Get<Control>(cash, "t3").Text);
+                        Get<TextEdit>(cash, "txtNumberGest").Text = "123456";
+                        Click(cash, "cmisSimpleButton1");
+                        Get<TextEdit>(cash, "txtDateCheck").Text = "1403/03/05";
+                        Click(cash, "btnTasviye");
+                    });
+                    Tick(list);
+                    Assert.Equal(new[] { "123456" }, Cheques().Where(r => (bool)r["VaziyatVosol"]).Select(r => (string)r["NumberCheck"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void ChequesAndPlansAddedOneAfterAnotherAreAllListed()
+        {
+            Run(() =>
+            {
+                long ali = Member("علی رضایی");
+                using (var list = Show(new FrmListCheck()))
+                    foreach (string number in new[] { "123456", "654321" })
+                    {
+                        Modal<FrmChekHa>(() => Click(list, "btnAdd"), cheque =>
+                        {
+                            WhileTyping();
+                            FillCheque(cheque);
+                            Get<TextEdit>(cheque, "txtNumberCheck").Text = number;
+                            Click(cheque, "btnSave");
+                        });
+                        Tick(list);
+                        Assert.Contains(number, Rows(list).Select(r => r["NumberCheck"]));
+                    }
+                using (var list = Show(new FrmListAgsat()))
+                    foreach (string code in new[] { "4711", "4712" })
+                    {
+                        Modal<FrmAgsat>(() => Click(list, "btnAdd"), plan =>
+                        {
+                            WhileTyping();
+                            Get<TextEdit>(plan, "txtNumberGest").Text = code;
+                            Get<SearchLookUpEdit>(plan, "txtMoshtari").EditValue = ali;
+                            Get<TextEdit>(plan, "txtMablagBedeHi").Text = "900000";
+                            Get<TextEdit>(plan, "txtTedadGesat").Text = "3";
+                            Click(plan, "btnSave");
+                        });
+                        Tick(list);
+                        Assert.Contains(code, Rows(list).Select(r => r["CodeAgsat"]));
+                    }
+            });
+        }
+
         [Theory]
         [InlineData(0, 0, 2)]   // all received cheques
         [InlineData(1, 0, 1)]   // cashed
@@ -752,6 +814,13 @@ namespace MISProject1.Tests
             if (failure != null)
                 ExceptionDispatchInfo.Capture(failure).Throw();
             Assert.True(opened, typeof(T).Name + " did not open");
+        }
+
+        /// <summary>Lets the list's timer tick while a dialog is open, as it does while the user types.</summary>
+        private static void WhileTyping()
+        {
+            Thread.Sleep(150);
+            Application.DoEvents();
         }
 
         /// <summary>Lets the list's timer see the closed dialog and reload.</summary>
