@@ -247,28 +247,50 @@ namespace MISProject1.Tests
         }
 
         [Fact]
-        public void ANoteIsAddedWithItsShowDateAndAuthor()
+        public void ANoteIsAddedEditedAndDeletedFromTheNotesListOfTheMainWindow()
         {
             FreshDataBase.Create();
-            ProjectMalekiyatArazi.BaseForm.BaseForm.SelFormSelect = 0;
-            ProjectMalekiyatArazi.BaseForm.BaseForm.btnPress = "Add";
-            ProjectMalekiyatArazi.BaseForm.BaseForm.IDNote = 0;
-            Ui.Run(() =>
+            var listed = new List<string>();
+            Ui.Run(() => Answering(() =>
             {
-                using (var form = new ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote())
+                using (var main = new ProjectHesabdariRentero.FrmMain())
                 {
-                    form.Show();
-                    Get<LorreFen.CMISTextEdit>(form, "txtName").Text = "مدیر";
-                    Get<LorreFen.CMISTextEdit>(form, "txtDate").Text = "1403/02/10";
-                    Get<LorreFen.CMISTextEdit>(form, "txtDateView").Text = "1403/02/15";
-                    Get<LorreFen.CMISMemoEdit>(form, "txtNote").Text = "تمدید بیمه";
-                    Assert.Equal(new[] { "اطلاعات با موفقیت ذخیره شد" }, Answering(() => Click(form, "btnSave")));
+                    main.Show();
+                    WhenShown<ProjectMalekiyatArazi.Forms.ListForm.FrmListNote>(list =>
+                    {
+                        var notes = Get<ProjectBodybuilding.BodybuildingDataBaseDataSet>(list, "bodybuildingDataBaseDataSet").tblNote;
+                        WhenShown<ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote>(form =>
+                        {
+                            Get<LorreFen.CMISTextEdit>(form, "txtName").Text = "مدیر";
+                            Get<LorreFen.CMISTextEdit>(form, "txtDate").Text = "1403/02/10";
+                            Get<LorreFen.CMISTextEdit>(form, "txtDateView").Text = "1403/02/15";
+                            Get<LorreFen.CMISMemoEdit>(form, "txtNote").Text = "تمدید بیمه";
+                            Click(form, "btnSave");
+                        });
+                        Click(list, "btnAdd");
+                        Pump(() => notes.Rows.Count == 1);
+                        listed.AddRange(notes.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Skip(1))));
+
+                        ClickRow(list, 0);
+                        WhenShown<ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote>(form =>
+                        {
+                            Get<LorreFen.CMISMemoEdit>(form, "txtNote").Text = "تمدید بیمه تا پایان سال";
+                            Click(form, "btnEdit");
+                        });
+                        Click(list, "btnEdit");
+                        Pump(() => notes.Rows.Count == 1 && (string)notes.Rows[0]["Note"] != "تمدید بیمه");
+                        listed.AddRange(notes.Rows.Cast<DataRow>().Select(r => (string)r["Note"]));
+
+                        ClickRow(list, 0);
+                        WhenShown<ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote>(form => Click(form, "btnDelete"));
+                        Click(list, "btnDelete");
+                        Pump(() => notes.Rows.Count == 0);
+                        listed.Add(notes.Rows.Count.ToString());
+                    });
+                    Click(main, "btnFrmNote");
                 }
-            });
-            var notes = new ProjectBodybuilding.BodybuildingDataBaseDataSet.tblNoteDataTable();
-            new ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters.tblNoteTableAdapter().LoadDataEditDelete(notes, 1);
-            var note = (ProjectBodybuilding.BodybuildingDataBaseDataSet.tblNoteRow)notes.Rows[0];
-            Assert.Equal(new[] { "مدیر", "1403/02/10", "1403/02/15", "تمدید بیمه" }, new[] { note.Name, note.DateSabt, note.DateView, note.Note });
+            }));
+            Assert.Equal(new[] { "مدیر|1403/02/10|1403/02/15|تمدید بیمه", "تمدید بیمه تا پایان سال", "0" }, listed);
         }
     }
 }

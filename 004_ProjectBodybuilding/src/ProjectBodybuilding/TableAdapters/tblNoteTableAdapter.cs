@@ -13,7 +13,8 @@ namespace ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters
                     "INSERT INTO tblNote (Name, DateSabt, DateView, Note) VALUES (@Name, @DateSabt, @DateView, @Note)",
                     "UPDATE tblNote SET Name = @Name, DateSabt = @DateSabt, DateView = @DateView, Note = @Note WHERE IDNote = @IDNote",
                     "DELETE FROM tblNote WHERE IDNote = @IDNote",
-                    "SELECT * FROM tblNote WHERE IDNote = @IDNote"
+                    "SELECT * FROM tblNote WHERE IDNote = @IDNote",
+                    "SELECT * FROM tblNote ORDER BY IDNote"
                 };
             }
         }
@@ -36,6 +37,11 @@ namespace ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters
         public int LoadDataEditDelete(BodybuildingDataBaseDataSet.tblNoteDataTable dataTable, long IDNote)
         {
             return FillBy(dataTable, 3, IDNote);
+        }
+
+        public int Fill(BodybuildingDataBaseDataSet.tblNoteDataTable dataTable)
+        {
+            return FillBy(dataTable, 4);
         }
     }
 }

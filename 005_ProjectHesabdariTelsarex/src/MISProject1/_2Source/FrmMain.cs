@@ -69,15 +69,7 @@ namespace ProjectHesabdariRentero
 
         private void btnFrmRizPardakhtSandog_Click(object sender, EventArgs e) { Open(new ProjectBodybuilding.Forms.ListForm.FrmRizPardakhtSandog()); }
 
-        private void btnFrmNote_Click(object sender, EventArgs e)
-        {
-            // FrmNote takes its mode from the shared statics, as a list screen would set them for a
-            // new note.
-            ProjectMalekiyatArazi.BaseForm.BaseForm.SelFormSelect = 0;
-            ProjectMalekiyatArazi.BaseForm.BaseForm.btnPress = "Add";
-            ProjectMalekiyatArazi.BaseForm.BaseForm.IDNote = 0;
-            Open(new ProjectMalekiyatArazi.Forms.AddEditForm.FrmNote());
-        }
+        private void btnFrmNote_Click(object sender, EventArgs e) { Open(new ProjectMalekiyatArazi.Forms.ListForm.FrmListNote()); }
         #endregion
     }
 }

@@ -1,0 +1,208 @@
+namespace ProjectMalekiyatArazi.Forms.ListForm
+{
+    partial class FrmListNote
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.cmisGridControl1 = new LorreFen.CMISGridControl(this.components);
+            this.tblNoteBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.bodybuildingDataBaseDataSet = new ProjectBodybuilding.BodybuildingDataBaseDataSet();
+            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colRadif = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colName = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDateSabt = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colDateView = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colNote = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btnAdd = new LorreFen.CMISSimpleButton(this.components);
+            this.btnEdit = new LorreFen.CMISSimpleButton(this.components);
+            this.btnDelete = new LorreFen.CMISSimpleButton(this.components);
+            this.btnExit = new LorreFen.CMISSimpleButton(this.components);
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.tblNoteTableAdapter = new ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters.tblNoteTableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.cmisGridControl1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblNoteBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bodybuildingDataBaseDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // cmisGridControl1
+            // 
+            this.cmisGridControl1.DataSource = this.tblNoteBindingSource;
+            this.cmisGridControl1.Location = new System.Drawing.Point(12, 12);
+            this.cmisGridControl1.MainView = this.gridView1;
+            this.cmisGridControl1.Name = "cmisGridControl1";
+            this.cmisGridControl1.Size = new System.Drawing.Size(576, 350);
+            this.cmisGridControl1.TabIndex = 0;
+            this.cmisGridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView1});
+            // 
+            // tblNoteBindingSource
+            // 
+            this.tblNoteBindingSource.DataMember = "tblNote";
+            this.tblNoteBindingSource.DataSource = this.bodybuildingDataBaseDataSet;
+            // 
+            // bodybuildingDataBaseDataSet
+            // 
+            this.bodybuildingDataBaseDataSet.DataSetName = "BodybuildingDataBaseDataSet";
+            this.bodybuildingDataBaseDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // gridView1
+            // 
+            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colRadif,
+            this.colName,
+            this.colDateSabt,
+            this.colDateView,
+            this.colNote});
+            this.gridView1.GridControl = this.cmisGridControl1;
+            this.gridView1.Name = "gridView1";
+            this.gridView1.OptionsView.ShowIndicator = false;
+            this.gridView1.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridView1_RowClick);
+            this.gridView1.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gridView1_CustomColumnDisplayText);
+            // 
+            // colRadif
+            // 
+            this.colRadif.Caption = "ردیف";
+            this.colRadif.FieldName = "IDNote";
+            this.colRadif.Name = "colRadif";
+            this.colRadif.OptionsColumn.AllowEdit = false;
+            this.colRadif.Visible = true;
+            this.colRadif.VisibleIndex = 0;
+            this.colRadif.Width = 45;
+            // 
+            // colName
+            // 
+            this.colName.Caption = "توسط";
+            this.colName.FieldName = "Name";
+            this.colName.Name = "colName";
+            this.colName.OptionsColumn.AllowEdit = false;
+            this.colName.Visible = true;
+            this.colName.VisibleIndex = 1;
+            // 
+            // colDateSabt
+            // 
+            this.colDateSabt.Caption = "تاریخ ایجاد";
+            this.colDateSabt.FieldName = "DateSabt";
+            this.colDateSabt.Name = "colDateSabt";
+            this.colDateSabt.OptionsColumn.AllowEdit = false;
+            this.colDateSabt.Visible = true;
+            this.colDateSabt.VisibleIndex = 2;
+            // 
+            // colDateView
+            // 
+            this.colDateView.Caption = "تاریخ نمایش";
+            this.colDateView.FieldName = "DateView";
+            this.colDateView.Name = "colDateView";
+            this.colDateView.OptionsColumn.AllowEdit = false;
+            this.colDateView.Visible = true;
+            this.colDateView.VisibleIndex = 3;
+            // 
+            // colNote
+            // 
+            this.colNote.Caption = "یاداشت";
+            this.colNote.FieldName = "Note";
+            this.colNote.Name = "colNote";
+            this.colNote.OptionsColumn.AllowEdit = false;
+            this.colNote.Visible = true;
+            this.colNote.VisibleIndex = 4;
+            // 
+            // btnAdd
+            // 
+            this.btnAdd.Location = new System.Drawing.Point(488, 374);
+            this.btnAdd.Name = "btnAdd";
+            this.btnAdd.Size = new System.Drawing.Size(100, 26);
+            this.btnAdd.TabIndex = 1;
+            this.btnAdd.Text = "یاداشت جدید";
+            this.btnAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            // 
+            // btnEdit
+            // 
+            this.btnEdit.Enabled = false;
+            this.btnEdit.Location = new System.Drawing.Point(384, 374);
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.Size = new System.Drawing.Size(100, 26);
+            this.btnEdit.TabIndex = 2;
+            this.btnEdit.Text = "ویرایش";
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
+            // 
+            // btnDelete
+            // 
+            this.btnDelete.Enabled = false;
+            this.btnDelete.Location = new System.Drawing.Point(280, 374);
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.Size = new System.Drawing.Size(100, 26);
+            this.btnDelete.TabIndex = 3;
+            this.btnDelete.Text = "حذف";
+            this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
+            // 
+            // btnExit
+            // 
+            this.btnExit.Location = new System.Drawing.Point(12, 374);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(80, 26);
+            this.btnExit.TabIndex = 4;
+            this.btnExit.Text = "خروج";
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
+            // 
+            // timer1
+            // 
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // tblNoteTableAdapter
+            // 
+            this.tblNoteTableAdapter.ClearBeforeFill = true;
+            // 
+            // FrmListNote
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(600, 412);
+            this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.btnDelete);
+            this.Controls.Add(this.btnEdit);
+            this.Controls.Add(this.btnAdd);
+            this.Controls.Add(this.cmisGridControl1);
+            this.Name = "FrmListNote";
+            this.Text = ".:: لیست یاداشت ها ::.";
+            this.Load += new System.EventHandler(this.FrmListNote_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.cmisGridControl1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tblNoteBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bodybuildingDataBaseDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private LorreFen.CMISGridControl cmisGridControl1;
+        private System.Windows.Forms.BindingSource tblNoteBindingSource;
+        private ProjectBodybuilding.BodybuildingDataBaseDataSet bodybuildingDataBaseDataSet;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Columns.GridColumn colRadif;
+        private DevExpress.XtraGrid.Columns.GridColumn colName;
+        private DevExpress.XtraGrid.Columns.GridColumn colDateSabt;
+        private DevExpress.XtraGrid.Columns.GridColumn colDateView;
+        private DevExpress.XtraGrid.Columns.GridColumn colNote;
+        private LorreFen.CMISSimpleButton btnAdd;
+        private LorreFen.CMISSimpleButton btnEdit;
+        private LorreFen.CMISSimpleButton btnDelete;
+        private LorreFen.CMISSimpleButton btnExit;
+        private System.Windows.Forms.Timer timer1;
+        private ProjectBodybuilding.BodybuildingDataBaseDataSetTableAdapters.tblNoteTableAdapter tblNoteTableAdapter;
+    }
+}
