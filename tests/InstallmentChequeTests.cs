@@ -42,10 +42,7 @@ namespace MISProject1.Tests
                 {
                     Modal<FrmAgsat>(() => Click(list, "btnAdd"), plan =>
                     {
-                        Get<TextEdit>(plan, "txtNumberGest").Text = "4711";
-                        Get<SearchLookUpEdit>(plan, "txtMoshtari").EditValue = ali;
-                        Get<TextEdit>(plan, "txtMablagBedeHi").Text = "900000";
-                        Get<TextEdit>(plan, "txtTedadGesat").Text = "3";
+                        FillPlan(plan, "4711", ali);
                         Assert.Equal(300000m, Convert.ToDecimal(Get<TextEdit>(plan, "txtMablagHarGest").EditValue));
                         Click(plan, "btnSave");
                     });
@@ -485,10 +482,7 @@ namespace MISProject1.Tests
                         Modal<FrmAgsat>(() => Click(list, "btnAdd"), plan =>
                         {
                             WhileTyping();
-                            Get<TextEdit>(plan, "txtNumberGest").Text = code;
-                            Get<SearchLookUpEdit>(plan, "txtMoshtari").EditValue = ali;
-                            Get<TextEdit>(plan, "txtMablagBedeHi").Text = "900000";
-                            Get<TextEdit>(plan, "txtTedadGesat").Text = "3";
+                            FillPlan(plan, code, ali);
                             Click(plan, "btnSave");
                         });
                         Tick(list);
@@ -744,6 +738,15 @@ namespace MISProject1.Tests
         {
             Enter(pay, amount, date);
             Click(pay, "btnSave");
+        }
+
+        /// <summary>A plan of 900000 in three installments for the member.</summary>
+        private static void FillPlan(Form plan, string code, long member)
+        {
+            Get<TextEdit>(plan, "txtNumberGest").Text = code;
+            Get<SearchLookUpEdit>(plan, "txtMoshtari").EditValue = member;
+            Get<TextEdit>(plan, "txtMablagBedeHi").Text = "900000";
+            Get<TextEdit>(plan, "txtTedadGesat").Text = "3";
         }
 
         private static void FillCheque(Form cheque)
