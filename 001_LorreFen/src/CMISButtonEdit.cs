@@ -200,8 +200,8 @@ namespace LorreFen
             get { return CharAll; }
             set
             {
-                // Each character is appended to CharchterT as "^\x". For "/" the result is "^\/",
-                // giving the pattern "[^\/]".
+                // Each character is appended to CharchterT as "^\uXXXX". For "/" the result is "^\u002F",
+                // giving the pattern "[^\u002F]".
                 CharAll = value;
                 if (CharAll != "")
                 {
@@ -219,7 +219,7 @@ namespace LorreFen
                     }
                     for (int i = 0; i <= CharAll.Length - 1; i++)
                     {
-                        CharchterT = CharchterT + "^\\" + CharAll.Substring(i, 1);
+                        CharchterT = CharchterT + "^\\u" + ((int)CharAll[i]).ToString("X4");
                     }
                 }
             }
