@@ -203,12 +203,12 @@ namespace LorreFen
                             }
                         }
                     }
-                    // Each character is added to CharchterT as "^\x", and later assignments append
-                    // to what is already there. For "/-" the result is "^\/^\-", which OnKeyPress
-                    // wraps as "[^\/^\-]".
+                    // Each character is added to CharchterT as "^\uXXXX", and later assignments append
+                    // to what is already there. For "/-" the result is "^\u002F^\u002D", which OnKeyPress
+                    // wraps as "[^\u002F^\u002D]".
                     for (int i = 0; i <= CharAll.Length - 1; i++)
                     {
-                        CharchterT = CharchterT + "^\\" + CharAll.Substring(i, 1);
+                        CharchterT = CharchterT + "^\\u" + ((int)CharAll[i]).ToString("X4");
                     }
                 }
             }
