@@ -313,6 +313,9 @@ namespace MISProject1.Tests
                     Pay(pay, "300000", "1403/02/10");
                     Assert.Contains("اقساط به طور کامل پرداخت شده است ، آیا مایل به تسویه حساب اقساط میباشید؟", said);
                     Assert.True(new tblAgsatTableAdapter().VaziyatTasviye("4711").Value);
+                    var plan = new BodybuildingDataBaseDataSet.tblAgsatDataTable();
+                    new tblAgsatTableAdapter().LoadAgsatData(plan, "4711");
+                    Assert.Equal(new ClassTelsarexHesabdari().PersianDate(), plan.Rows[0]["AgsatVosolDate"]);
                     Assert.False(Get<Control>(pay, "btnSave").Enabled);
 
                     Get<GridView>(pay, "gridView1").FocusedRowHandle = 0;

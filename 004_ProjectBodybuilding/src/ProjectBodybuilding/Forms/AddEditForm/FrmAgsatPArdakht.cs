@@ -100,6 +100,8 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 if (bodybuildingDataBaseDataSet.tblAgsat.Rows.Count == 0)
                 {
                     XtraMessageBox.Show(this, "اطلاعاتی برای شماره اقساط یافت نشد", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                    RefreshRecord(true);
+                    keydown = 0;
                     return;
                 }
             }
@@ -133,8 +135,8 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 t6.Text = cmisTextEdit1.Text;
                 t7.Text = row.Tozihat;
                 t8.Text = tblAgsatPardakhtTableAdapter.TedadPardakhtAgsat(txtNumberGest.Text, true).ToString();
-                // With no payments the sums and dates are not computed, so mBagimandeM keeps
-                // whatever value it had from the previous load.
+                // With no payments the sums and dates are not computed, and the remaining balance
+                // is the full plan total.
                 if (bodybuildingDataBaseDataSet.tblAgsatPardakht.Rows.Count > 0)
                 {
                     // Next due date is the last payment date plus one Persian month, written as
@@ -169,6 +171,10 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 {
                     t9.Text = "-------";
                     t10.Text = "-------";
+                    mablagheBagimade = 0;
+                    mBagimandeM = mablagheKol;
+                    cmisTextEdit1.Text = mBagimandeM.ToString();
+                    t12.Text = cmisTextEdit1.Text;
                     txtMablag.Enabled = false;
                     txtDate.Enabled = false;
                     txtPardakhtKonande.Enabled = false;
@@ -495,7 +501,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                     {
                         return;
                     }
-                    tblAgsatTableAdapter.VosolAgsat(true, txtDate.Text, txtNumberGest.Text);
+                    tblAgsatTableAdapter.VosolAgsat(true, TelsarexClass.PersianDate(), txtNumberGest.Text);
                     XtraMessageBox.Show("تسویه حساب با موفقیت انجام شد", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     LoadDataAgsat();
                 }
