@@ -230,6 +230,7 @@ namespace MISProject1.Tests
         [InlineData("purchase without an invoice date", "لطفا تاریخ فاکتور را وارد نمایید")]
         [InlineData("purchase with a wrong invoice date", "لطفا تاریخ فاکتور را صحیح وارد نمایید")]
         [InlineData("purchase of nothing", "لطفا کالای ورودی را بیشتر از صفر وارد نمایید")]
+        [InlineData("purchase without a price", "لطفا مبلغ خرید کالا را وارد نمایید")]
         [InlineData("sale without a price", "لطفا مبلغ  فروش کالا را وارد نمایید")]
         [InlineData("sale without a payment type", "لطفا نوع پرداخت مبلغ را انتخاب نمایید")]
         [InlineData("sale of more than the stock", "کالای خروجی بیشتر موجودی انبار می باشد")]
@@ -248,6 +249,8 @@ namespace MISProject1.Tests
                         Buy(list, 2, 1000, purchase => Get<TextEdit>(purchase, "txtDateFaktor").Text = "1403/1/5");
                     else if (what == "purchase of nothing")
                         Buy(list, 0, 1000);
+                    else if (what == "purchase without a price")
+                        Buy(list, 2, 1000, purchase => Get<TextEdit>(purchase, "txtMablagKharid").EditValue = null);
                     else if (what == "seller without a name")
                     {
                         seller.Show();

@@ -426,8 +426,8 @@ namespace ProjectBodybuilding.Forms.AddEditForm
         {
             // Returns without computing if either the price or the quantity is empty, leaving
             // txtMablagKol as it was (blank after a text change).
-            if (string.IsNullOrEmpty(txtMablagKharid.EditValue.ToString())
-                || string.IsNullOrEmpty(txtVrodi.EditValue.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(txtMablagKharid.EditValue))
+                || string.IsNullOrEmpty(Convert.ToString(txtVrodi.EditValue)))
                 return;
 
             // Total = unit price × quantity, in Int64 to hold large amounts. Example: price 250000
