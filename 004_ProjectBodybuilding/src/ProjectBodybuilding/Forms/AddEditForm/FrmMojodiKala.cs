@@ -83,6 +83,10 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             labelT2.Text = "";
             labelT3.Text = "";
             labelT4.Text = "";
+            T5.Text = "";
+            T6.Text = "";
+            T7.Text = "";
+            T8.Text = "";
             // Setting -1 clears the product picker after the list is reloaded, so the old
             // product's figures do not stay on screen under a new group. It also raises
             // txtKala_EditValueChanged, which runs only if the editor text is not empty.
