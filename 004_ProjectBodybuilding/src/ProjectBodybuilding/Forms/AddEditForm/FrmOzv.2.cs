@@ -359,6 +359,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             File = BaseForm.BaseForm.appPath + "\\Picture\\NotPicture.jpg";
 
             clearPictrure = 1;
+            sel = 0;
         }
 
         private void cmisSimpleButton1_Click(object sender, EventArgs e)
