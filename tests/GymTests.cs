@@ -198,6 +198,8 @@ namespace MISProject1.Tests
                         Get<LookUpEditBase>(form, "txtOzv").EditValue = member;
                         Get<ComboBoxEdit>(form, "txtNoeShahriye").SelectedIndex = 1;
                         Get<RadioGroup>(form, "cmisRadioGroup1").SelectedIndex = 1;
+                        Get<ComboBoxEdit>(form, "txtNoeShahriye").SelectedIndex = 0;   // the tuition taken off and put back keeps the insurance
+                        Get<ComboBoxEdit>(form, "txtNoeShahriye").SelectedIndex = 1;
                         Get<LookUpEditBase>(form, "txtNoePardakht").EditValue = 1;
                         Get<TextEdit>(form, "txtDate").Text = Persian(DateTime.Now);
                         Assert.Equal("علی رضایی", Get<Control>(form, "f1").Text);
@@ -206,8 +208,8 @@ namespace MISProject1.Tests
                     Click(list, "btnAdd");
                     Assert.True(Pump(() => Rows(list).Length == 1));
                     DataRow payment = Rows(list)[0];
-                    Assert.Equal(new object[] { "یک ماهه", 600000L, Persian(DateTime.Now), Persian(Calendar.AddMonths(DateTime.Now, 1)) },
-                        new[] { payment["Sahriye"], payment["MablagPardakht"], payment["DatePardakht"], payment["DateNext"] });
+                    Assert.Equal(new object[] { "یک ماهه", 2, 600000L, Persian(DateTime.Now), Persian(Calendar.AddMonths(DateTime.Now, 1)) },
+                        new[] { payment["Sahriye"], payment["idBime"], payment["MablagPardakht"], payment["DatePardakht"], payment["DateNext"] });
 
                     ClickRow(list, 0);
                     WhenShown<FrmPardakht>(form =>

@@ -152,6 +152,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                     txtTarakonesh.Text = row.TozihatPardakht;
                     txtTozihat.Text = row.Tozihat;
                     cmisLabelControl20.Text = row.DateNext;
+                    DateNext = row.DateNext;
                     // The stored plan text is mapped to the combo index, so these cases must match
                     // the combo items in the same order. Text with no matching case leaves the
                     // index at 0.
@@ -261,7 +262,6 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             else
             {
                 idshariye = 1;
-                idbime = 1;
                 shahriye = 0;
                 cmisTextEdit1.Text = shahriye.ToString();
                 g1.Text = cmisTextEdit1.Text;
