@@ -36,6 +36,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             btnSave.Enabled = true;
             btnEdit.Enabled = false;
             btnDelete.Enabled = false;
+            ProjectMalekiyatArazi.BaseForm.BaseForm.IDHazine = 0;
             // Setting the index to 0 raises SelectedIndexChanged, which hides the date fields and
             // clears txtSearch. Clearing txtSearch in turn refilters the grid.
             txtSearchSel.SelectedIndex = 0;
@@ -111,8 +112,8 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 {
                     case Keys.Enter:
                         // Enter saves only while no row is selected (IDHazine == 0). F2 and Delete
-                        // need a selected row. Nothing shown here sets IDHazine back to 0 after a
-                        // row has been picked, so Enter stays inactive from then on.
+                        // need a selected row. RefreshRecord sets IDHazine back to 0, so a save,
+                        // edit or delete returns the form to the no-row state.
                         if (ProjectMalekiyatArazi.BaseForm.BaseForm.IDHazine == 0)
                             this.btnSave_Click(sender, e);
                         break;
