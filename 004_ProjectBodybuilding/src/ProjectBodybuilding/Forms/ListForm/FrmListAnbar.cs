@@ -403,8 +403,13 @@ namespace ProjectBodybuilding.Forms.ListForm
         private void btnCancel_Click(object sender, EventArgs e)
         {
             BaseForm.BaseForm.IDAnbarKala = 0;
-            // Cancel also puts the radio back to incoming goods.
-            RadioKala.SelectedIndex = 0;
+            // Cancel also puts the radio back to incoming goods, and reloads the grid when the
+            // mode changes so the rows shown match the selected mode.
+            if (RadioKala.SelectedIndex != 0)
+            {
+                RadioKala.SelectedIndex = 0;
+                btnLoadData_Click(sender, e);
+            }
             btnAdd.Enabled = true;
             btnDelete.Enabled = false;
             btnEdit.Enabled = false;
