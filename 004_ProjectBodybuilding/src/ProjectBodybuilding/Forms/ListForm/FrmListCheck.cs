@@ -185,6 +185,8 @@ namespace ProjectBodybuilding.Forms.ListForm
                 btnTasviye.Visible = true;
                 btnTasviyeRedo.Visible = false;
             }
+
+            cmisRadioGroup1_ParseEditValue(sender, null);
         }
 
         /// <summary>
