@@ -71,7 +71,7 @@ namespace ProjectBodybuilding.Forms.ListForm
                 // A date-range filter left from btnSearchDate_Click would otherwise stay bound to
                 // the grid; clearing both boxes and rebinding an unfiltered view makes a fresh
                 // load show every loaded row.
-                if (txtDateC1.Text != "" || txtDateC2.Text != "")
+                if (SearchQuery != null || txtDateC1.Text != "" || txtDateC2.Text != "")
                 {
                     txtDateC1.Text = "";
                     txtDateC2.Text = "";
