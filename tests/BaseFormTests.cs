@@ -122,7 +122,8 @@ namespace MISProject1.Tests
                     Assert.Equal("7", form.Code.Text);
                     Assert.Equal(-1, form.Kind.EditValue);
                     Assert.Equal("", form.Kind.Text);
-                    Assert.Equal(-1, form.Unit.EditValue);
+                    Assert.Null(form.Unit.EditValue);
+                    Assert.Equal("", form.Unit.Text);
                     Assert.Equal(-1, form.Unit.SelectedIndex);
                 }
             });

@@ -435,7 +435,7 @@ namespace ProjectMalekiyatArazi.BaseForm
                 {
                     if (textE != null && textE.GetCleaned && textE.Text != null)
                     {
-                        textE.EditValue = -1;
+                        textE.EditValue = null;
 
                     }
                 }
