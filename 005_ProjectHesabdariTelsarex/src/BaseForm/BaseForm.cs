@@ -260,7 +260,7 @@ namespace ProjectHesabdariTelsarex.BaseForm
                 {
                     if (cmis != null && cmis.GetCleaned == true && cmis.Text != null)
                     {
-                        // Lookup, search lookup and combo controls are reset through EditValue =
+                        // Lookup and search lookup controls are reset through EditValue =
                         // -1 instead of clearing Text. Search lookups are cleared here but are not
                         // checked by CheckValidation.
                         cmis.EditValue = -1;
@@ -280,7 +280,7 @@ namespace ProjectHesabdariTelsarex.BaseForm
                 {
                     if (cmis != null && cmis.GetCleaned && cmis.Text != null)
                     {
-                        cmis.EditValue = -1;
+                        cmis.EditValue = null;
                     }
                 }
             }
