@@ -91,9 +91,9 @@ namespace ProjectHesabdariTelsarex.CalssTelsarex
               }
               else if (id == DevExpress.XtraEditors.Controls.StringId.XtraMessageBoxOkButtonText)
               {
-                  // The XtraMessageBox OK button is given a different caption from the plain OK
+                  // The XtraMessageBox OK button is given the same caption as the plain OK
                   // button.
-                  return "پشتیبان گیری";
+                  return "تایید";
               }
               else if (id == DevExpress.XtraEditors.Controls.StringId.XtraMessageBoxYesButtonText)
               {
