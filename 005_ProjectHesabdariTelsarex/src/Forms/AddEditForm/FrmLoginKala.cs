@@ -132,10 +132,10 @@ namespace ProjectHesabdariTelsarex.Forms.AddEditForm
             if (Convert.ToDouble(txtVrodi.Text) <= 0) { XtraMessageBox.Show(this, "لطفا کالای ورودی را بیشتر از صفر وارد نمایید", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2); return; }
             // TypeV is 1 when the price or quantity changed after the last total was worked out.
             // Working it out again here makes the stored total match what was typed.
-            if (TypeV == 1)
-            { TypeV = 0; MulVorodi(); }
             try
             {
+                if (TypeV == 1)
+                { TypeV = 0; MulVorodi(); }
                 this.SaveRecord(true);
                 XtraMessageBox.Show("اطلاعات با موفقیت ذخیره شد", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 if (load == 1) btnExit_Click(sender, e);
@@ -153,10 +153,10 @@ namespace ProjectHesabdariTelsarex.Forms.AddEditForm
             if (Convert.ToDouble(txtVrodi.Text) <= 0) { XtraMessageBox.Show(this, "لطفا کالای ورودی را بیشتر از صفر وارد نمایید", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2); return; }
             // Same as in save: the total is worked out again before editing if the inputs changed
             // after the last calculation.
-            if (TypeV == 1)
-            { TypeV = 0; MulVorodi(); }
             try
             {
+                if (TypeV == 1)
+                { TypeV = 0; MulVorodi(); }
                 // Edit and delete both ask for confirmation, and choosing No leaves the record
                 // unchanged.
                 var drs = XtraMessageBox.Show("آیا مایل به ویرایش اطلاعات مورد نظر میباشید؟", "پیغام", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -267,13 +267,13 @@ namespace ProjectHesabdariTelsarex.Forms.AddEditForm
             {
                 // An empty price or quantity leaves the total untouched instead of failing the
                 // conversion.
-                if (string.IsNullOrEmpty(txtMablagKharid.EditValue.ToString()) || string.IsNullOrEmpty(txtVrodi.EditValue.ToString())) return;
+                if (string.IsNullOrEmpty(Convert.ToString(txtMablagKharid.EditValue)) || string.IsNullOrEmpty(Convert.ToString(txtVrodi.EditValue))) return;
                 MablagKolKala = Convert.ToInt64(Convert.ToInt64(txtMablagKharid.EditValue) * Convert.ToDouble(txtVrodi.Text));
                 txtMablagKol.Text = MablagKolKala.ToString();
             }
             if (labelT1.Text == "عدد" || labelT1.Text == "قلم" || labelT1.Text == "جعبه" || labelT1.Text == "شاخه" || labelT1.Text == "کارتون")
             {
-                if (string.IsNullOrEmpty(txtMablagKharid.EditValue.ToString()) || string.IsNullOrEmpty(txtVrodi.EditValue.ToString())) return;
+                if (string.IsNullOrEmpty(Convert.ToString(txtMablagKharid.EditValue)) || string.IsNullOrEmpty(Convert.ToString(txtVrodi.EditValue))) return;
                 MablagKolKala = Convert.ToInt64((Convert.ToInt64(txtMablagKharid.EditValue) * Convert.ToInt32(txtVrodi.Text)).ToString());
                 txtMablagKol.Text = MablagKolKala.ToString();
             }
