@@ -218,9 +218,10 @@ namespace MISProject1.Tests
         }
 
         [Theory]
-        [InlineData("85", "شماره قطعه وارد شده تکراری میباشد")]
-        [InlineData("0", "لطفا شماره قطعه را وارد نمایید")]
-        public void SaveRefusesAPlotNumberThatIsTakenOrMissing(string number, string message)
+        [InlineData("85", false, "شماره قطعه وارد شده تکراری میباشد")]
+        [InlineData("0", false, "لطفا شماره قطعه را وارد نمایید")]
+        [InlineData("85", true, "شماره قطعه وارد شده تکراری میباشد")]   // plot 7 edited to the other plot's number
+        public void SaveRefusesAPlotNumberThatIsTakenOrMissing(string number, bool edit, string message)
         {
             TwoPlots();
             Ui.Run(() =>
@@ -228,12 +229,14 @@ namespace MISProject1.Tests
                 using (var form = new FrmZamin())
                 {
                     form.Show();
+                    if (edit)
+                        ClickRow(form, 0);
                     FillPlot(form, number, "x", "y");
-                    Click(form, "btnSave");
+                    Click(form, edit ? "btnEdit" : "btnSave");
                 }
             });
             Assert.Equal(new[] { message }, said);
-            Assert.Equal(2, Rows("SELECT * FROM tblZamin").Rows.Count);
+            Assert.Equal("7|85", string.Join("|", Rows("SELECT NumberZamin FROM tblZamin ORDER BY idZamin").Rows.Cast<DataRow>().Select(r => r[0])));
         }
 
         [Theory]

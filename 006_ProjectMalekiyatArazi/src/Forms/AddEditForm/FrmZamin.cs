@@ -219,6 +219,12 @@ namespace ProjectMalekiyatArazi.Forms.AddEditForm
         {
             try
             {
+                if (txtNumberZamin.Text != "0" && malekiyatAraziDataBaseDataSet.ViewZamin.Select("NumberZamin = " + Convert.ToInt32(txtNumberZamin.Text) + " AND idZamin <> " + IDZamin).Length > 0)
+                {
+                    XtraMessageBox.Show(this, "شماره قطعه وارد شده تکراری میباشد", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+
                 DialogResult dg = XtraMessageBox.Show("آیا مایل به ویرایش اطلاعات مورد نظر میباشید؟", "پیغام", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (dg == DialogResult.No)
@@ -454,7 +460,7 @@ namespace ProjectMalekiyatArazi.Forms.AddEditForm
                 case 4:
                     {
                         //جست و جو براساس شماره واحد
-                        SearchQuery = "NumberVahed LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                        SearchQuery = "CONVERT(NumberVahed, 'System.String') LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                         myDataView.RowFilter = SearchQuery;
                         cmisGridControl1.DataSource = myDataView;
                         break;
@@ -462,7 +468,7 @@ namespace ProjectMalekiyatArazi.Forms.AddEditForm
                 case 5:
                     {
                         //جست و جو براساس شماره قطعه
-                        SearchQuery = "NumberZamin LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                        SearchQuery = "CONVERT(NumberZamin, 'System.String') LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                         myDataView.RowFilter = SearchQuery;
                         cmisGridControl1.DataSource = myDataView;
                         break;
@@ -470,7 +476,7 @@ namespace ProjectMalekiyatArazi.Forms.AddEditForm
                 case 6:
                     {
                         //جست و جو براساس مساحت
-                        SearchQuery = "Masahat LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                        SearchQuery = "CONVERT(Masahat, 'System.String') LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                         myDataView.RowFilter = SearchQuery;
                         cmisGridControl1.DataSource = myDataView;
                         break;
@@ -478,7 +484,7 @@ namespace ProjectMalekiyatArazi.Forms.AddEditForm
                 case 7:
                     {
                         //جست و جو براساس مساحت در آبگیر
-                        SearchQuery = "MasahatAbgir LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                        SearchQuery = "CONVERT(MasahatAbgir, 'System.String') LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                         myDataView.RowFilter = SearchQuery;
                         cmisGridControl1.DataSource = myDataView;
                         break;
