@@ -153,7 +153,9 @@ namespace ProjectMalekiyatArazi.Forms.ListForm
         {
             // Copies the receipt number of the focused row, so the "NumberFish" column name must
             // match the dataset field.
-            System.Windows.Forms.Clipboard.SetText(((gridView1.GetFocusedRow() as DataRowView).Row)["NumberFish"].ToString());
+            DataRowView focusedRow = gridView1.GetFocusedRow() as DataRowView;
+            if (focusedRow != null)
+                System.Windows.Forms.Clipboard.SetText((focusedRow.Row)["NumberFish"].ToString());
         }
     }
 }
