@@ -244,9 +244,9 @@ namespace LorreFen
                         }
                         for (int i = 0; i <= CharAll.Length - 1; i++)
                         {
-                            // Every kept character is appended with a caret and a backslash in
-                            // front of it. Setting "/" gives "^\/".
-                            CharchterT = CharchterT + "^\\" + CharAll.Substring(i, 1);
+                            // Every kept character is appended as a caret and its \u escape.
+                            // Setting "/" gives "^\u002F".
+                            CharchterT = CharchterT + "^\\u" + ((int)CharAll[i]).ToString("X4");
                         }
                     }
                 }

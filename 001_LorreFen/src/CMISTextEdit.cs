@@ -519,7 +519,7 @@ namespace LorreFen
                     }
                     for (int i = CharAll.Length - 1, ir = 0; ir <= i; ir++)
                     {
-                        CharchterT = CharchterT + "^\\" + CharAll.Substring(ir, 1);
+                        CharchterT = CharchterT + "^\\u" + ((int)CharAll[ir]).ToString("X4");
                     }
                 }
             }

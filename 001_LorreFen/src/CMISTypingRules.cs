@@ -71,7 +71,7 @@ namespace LorreFen
                         CharAll = CharAll.Remove(pos, 1);
                 }
                 foreach (char c in CharAll)
-                    CharchterT = CharchterT + "^\\" + c;
+                    CharchterT = CharchterT + "^\\u" + ((int)c).ToString("X4");
             }
         }
 
