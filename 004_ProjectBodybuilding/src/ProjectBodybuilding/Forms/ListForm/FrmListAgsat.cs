@@ -396,6 +396,7 @@ namespace ProjectBodybuilding.Forms.ListForm
                 btnTasviyeRedo.Visible = false;
             }
 
+            cmisRadioGroup1_ParseEditValue(sender, null);
         }
         #endregion
 
