@@ -95,7 +95,7 @@ namespace DevExpress.XtraEditors
 
     /// <summary>
     /// A row of radio buttons, one per Properties.Items entry. A person's click raises ParseEditValue
-    /// with the chosen item's value, after SelectedIndex has moved to it (and SelectedIndexChanged).
+    /// while SelectedIndex still holds the old choice, then moves it (and SelectedIndexChanged).
     /// </summary>
     public class RadioGroup : Control
     {
@@ -140,9 +140,9 @@ namespace DevExpress.XtraEditors
                 {
                     if (setting || !button.Checked)
                         return;
-                    SelectedIndex = index;
                     if (ParseEditValue != null)
                         ParseEditValue(this, new ConvertEditValueEventArgs());
+                    SelectedIndex = index;
                 };
                 Controls.Add(button);
             }
