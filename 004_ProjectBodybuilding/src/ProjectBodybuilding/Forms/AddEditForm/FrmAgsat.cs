@@ -208,10 +208,10 @@ namespace ProjectBodybuilding.Forms.AddEditForm
 
         private void txtTedadGesat_TextChanged(object sender, EventArgs e)
         {
-            // EditValue is dereferenced before these checks. Only the empty string and a literal
+            // A missing or empty amount and a literal
             // "0" return early; any other non-numeric text reaches the Convert calls below and
             // throws.
-            if (string.IsNullOrEmpty(txtMablagBedeHi.EditValue.ToString())) return;
+            if (string.IsNullOrEmpty(Convert.ToString(txtMablagBedeHi.EditValue))) return;
             if (txtMablagBedeHi.Text == "0") return;
             if (string.IsNullOrEmpty(txtTedadGesat.Text)) return;
 
@@ -281,7 +281,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
             //************************************************
             //شرط جلوگیری از بروز خطا
 
-            if (string.IsNullOrEmpty(txtMablagHarGest.EditValue.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(txtMablagHarGest.EditValue)))
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(this, "مبلغ پرداختی هر قسط مشخص نشده است", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
                 return;

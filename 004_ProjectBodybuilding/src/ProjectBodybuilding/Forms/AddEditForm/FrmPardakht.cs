@@ -620,7 +620,7 @@ namespace ProjectBodybuilding.Forms.AddEditForm
         {
             // An empty discount leaves the full total. Otherwise the discount is subtracted; for
             // example, 650000 - 50000 shows 600000.
-            if (string.IsNullOrEmpty(txtTakhfif.EditValue.ToString()))
+            if (string.IsNullOrEmpty(Convert.ToString(txtTakhfif.EditValue)))
             {
                 txtMablag.Text = sumAllMablag.ToString();
             }
