@@ -155,7 +155,7 @@ namespace ProjectMalekiyatArazi.Forms.ListForm
             // match the dataset field.
             DataRowView focusedRow = gridView1.GetFocusedRow() as DataRowView;
             if (focusedRow != null)
-                System.Windows.Forms.Clipboard.SetText((focusedRow.Row)["NumberFish"].ToString());
+                System.Windows.Forms.Clipboard.SetText(focusedRow.Row["NumberFish"].ToString());
         }
     }
 }
