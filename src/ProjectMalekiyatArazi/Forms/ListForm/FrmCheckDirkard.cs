@@ -234,29 +234,29 @@ namespace ProjectMalekiyatArazi.Forms.ListForm
                 case 0:
                     // Single quotes are doubled so the text stays inside the RowFilter string
                     // literal. SearchQuery is kept so "print searched" can reuse the same filter.
-                    SearchQuery = "SahebHesab LIKE '%" + EscapeLike(txtSearch.Text) + "%'";
+                    SearchQuery = "SahebHesab LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
                 case 1:
-                    SearchQuery = "NumberCheck LIKE '%" + EscapeLike(txtSearch.Text) + "%'";
+                    SearchQuery = "NumberCheck LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
                 case 2:
-                    SearchQuery = "NumberFaktor LIKE '%" + EscapeLike(txtSearch.Text) + "%'";
+                    SearchQuery = "NumberFaktor LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
                 case 3:
-                    SearchQuery = "DateCheck LIKE '%" + EscapeLike(txtSearch.Text) + "%'";
+                    SearchQuery = "DateCheck LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
             }
         }
         //--------------------------------
-        private static string EscapeLike(string text)
+        private static string EscapeLikeValue(string text)
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             foreach (char c in text)
