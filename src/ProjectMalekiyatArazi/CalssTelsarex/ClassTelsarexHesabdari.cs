@@ -119,6 +119,25 @@ namespace ProjectMalekiyatArazi.CalssTelsarex
         }
         #endregion
 
+        /// <summary>
+        /// Text for a DataView RowFilter LIKE pattern: '*', '%', '[' and ']' are bracketed so they
+        /// match as themselves, and a single quote is doubled so it stays inside the literal.
+        /// </summary>
+        public string EscapeLikeValue(string text)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in text)
+            {
+                if (c == '[' || c == ']' || c == '*' || c == '%')
+                    sb.Append('[').Append(c).Append(']');
+                else if (c == '\'')
+                    sb.Append("''");
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
         #region حساب تاریخ خروج با توجه به تاریخ استخدام
         public string CalculationTarkhisAsKhedmat(string dateezam, int monthkhedmat, int kasrkhedmatMonth, int kasrkhedmatDay, int tanbih, int geybat, int khedmatgabli)
         {

@@ -238,7 +238,7 @@ namespace ProjectBodybuilding.Forms.ListForm
             }
             // Single quotes are doubled so the name stays inside the DataView filter literal. For
             // example, O'Neil becomes 'O''Neil'.
-            string searchText = EscapeLikeValue(txtSearch.Text).Replace("'", "''");
+            string searchText = TelsarexClass.EscapeLikeValue(txtSearch.Text);
             DataView dv = new DataView(bodybuildingDataBaseDataSet.ViewAgsat);
             // Index 3 (date range) has no case here. Its filter is built only by
             // btnSearchDate_Click.
@@ -264,18 +264,6 @@ namespace ProjectBodybuilding.Forms.ListForm
                 
             }
 
-        }
-        private static string EscapeLikeValue(string value)
-        {
-            string result = "";
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    result += "[" + c + "]";
-                else
-                    result += c;
-            }
-            return result;
         }
         private void btnSearchDate_Click(object sender, EventArgs e)
         {

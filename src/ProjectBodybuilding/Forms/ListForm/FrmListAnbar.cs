@@ -181,44 +181,31 @@ namespace ProjectBodybuilding.Forms.ListForm
                 case 0:
                     // Single quotes are doubled so a name like O'Neil stays inside the string
                     // literal of the DataView filter.
-                    SearchQuery = "NameKala LIKE '%" + EscapeLikeValue(txtSearch.Text).Replace("'", "''") + "%'";
+                    SearchQuery = "NameKala LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     dv.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = dv;
                     break;
                 case 1:
-                    SearchQuery = "FLName LIKE '%" + EscapeLikeValue(txtSearch.Text).Replace("'", "''") + "%'";
+                    SearchQuery = "FLName LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     dv.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = dv;
                     break;
                 case 2:
-                    SearchQuery = "NameFroshande LIKE '%" + EscapeLikeValue(txtSearch.Text).Replace("'", "''") + "%'";
+                    SearchQuery = "NameFroshande LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     dv.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = dv;
                     break;
                 case 3:
-                    SearchQuery = "NumberFaktor LIKE '%" + EscapeLikeValue(txtSearch.Text).Replace("'", "''") + "%'";
+                    SearchQuery = "NumberFaktor LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     dv.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = dv;
                     break;
                 case 4:
-                    SearchQuery = "DateFaktor LIKE '%" + EscapeLikeValue(txtSearch.Text).Replace("'", "''") + "%'";
+                    SearchQuery = "DateFaktor LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     dv.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = dv;
                     break;
             }
-        }
-        //**********
-        private static string EscapeLikeValue(string value)
-        {
-            string result = "";
-            foreach (char c in value)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']')
-                    result += "[" + c + "]";
-                else
-                    result += c;
-            }
-            return result;
         }
         //**********
         private void btnSearchDate_Click(object sender, EventArgs e)

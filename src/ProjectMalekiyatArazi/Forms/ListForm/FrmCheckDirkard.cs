@@ -234,41 +234,26 @@ namespace ProjectMalekiyatArazi.Forms.ListForm
                 case 0:
                     // Single quotes are doubled so the text stays inside the RowFilter string
                     // literal. SearchQuery is kept so "print searched" can reuse the same filter.
-                    SearchQuery = "SahebHesab LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                    SearchQuery = "SahebHesab LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
                 case 1:
-                    SearchQuery = "NumberCheck LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                    SearchQuery = "NumberCheck LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
                 case 2:
-                    SearchQuery = "NumberFaktor LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                    SearchQuery = "NumberFaktor LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
                 case 3:
-                    SearchQuery = "DateCheck LIKE '%" + EscapeLikeValue(txtSearch.Text) + "%'";
+                    SearchQuery = "DateCheck LIKE '%" + TelsarexClass.EscapeLikeValue(txtSearch.Text) + "%'";
                     mDataView.RowFilter = SearchQuery;
                     cmisGridControl1.DataSource = mDataView;
                     break;
             }
-        }
-        //--------------------------------
-        private static string EscapeLikeValue(string text)
-        {
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in text)
-            {
-                if (c == '[' || c == ']' || c == '*' || c == '%')
-                    sb.Append('[').Append(c).Append(']');
-                else if (c == '\'')
-                    sb.Append("''");
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
         //--------------------------------
         private void gridView1_RowClick(object sender, DevExpress.XtraGrid.Views.Grid.RowClickEventArgs e)
