@@ -558,20 +558,82 @@ namespace MISProject1.Tests
             }
         }
 
-        [Fact]
-        public void UpdateScreenSaysSoWhenTheServerDoesNotAnswer()
+        [Theory]
+        [InlineData("127.0.0.1", null, "مشکل در شناسایی نسخه جدید نرم افزار")]  // nothing answers
+        [InlineData("127.0.0.1", "", "مشکل در شناسایی نسخه جدید نرم افزار")]    // an empty version file
+        [InlineData("no-such-host.invalid", null, null)]                          // the ping throws: its own message
+        public void UpdateScreenSaysSoOnItsOwnThreadWhenTheCheckFails(string pingHost, string answer, string message)
         {
             UpdateServer(null, null, null);
-            Ui.Run(() =>
+            ProjectMalekiyatArazi.Properties.Settings.Default["UpdatePingHost"] = pingHost;
+            int screenThread = 0, sayingThread = -1;
+            Func<Form, DialogResult> say = XtraMessageBox.TestAnswer;
+            XtraMessageBox.TestAnswer = dialog =>
             {
-                using (var form = new FrmUpdate())
+                sayingThread = Thread.CurrentThread.ManagedThreadId;
+                return say(dialog);
+            };
+            using (answer == null ? null : Answer(answer))
+                Ui.Run(() =>
                 {
-                    form.Show();
-                    PumpUntil(() => said.Count > 0);
-                    Assert.Equal("0", Get<Control>(form, "t3").Text);
+                    screenThread = Thread.CurrentThread.ManagedThreadId;
+                    using (var form = new FrmUpdate())
+                    {
+                        form.Show();
+                        PumpUntil(() => said.Count > 0);
+                        Assert.Equal("0", Get<Control>(form, "t3").Text);
+                        Assert.False(Get<Control>(form, "progressPanel1").Visible);
+                    }
+                });
+            Assert.Equal(message ?? said.Single(), said.Single());
+            Assert.Equal(screenThread, sayingThread);
+        }
+
+        [Fact]
+        public void ClosingTheUpdateScreenBeforeTheServerAnswersLeavesTheProgramRunning()
+        {
+            UpdateServer(null, null, null);
+            var asked = new ManualResetEventSlim();
+            var closed = new ManualResetEventSlim();
+            using (Answer("1.2#1403/05/01#x", asked, closed))
+                Ui.Run(() =>
+                {
+                    using (var form = new FrmUpdate())
+                    {
+                        form.Show();
+                        PumpUntil(() => asked.IsSet);
+                    }
+                    closed.Set();
+                    DateTime answered = DateTime.Now.AddSeconds(1);
+                    PumpUntil(() => DateTime.Now > answered);
+                });
+            Assert.True(asked.IsSet);
+            Assert.Empty(said);
+        }
+
+        /// <summary>Answers the update address with <paramref name="body"/>: tells <paramref name="asked"/> of the request and waits for <paramref name="release"/>.</summary>
+        private static IDisposable Answer(string body, ManualResetEventSlim asked = null, ManualResetEventSlim release = null)
+        {
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + new Uri(ProjectMalekiyatArazi.Properties.Settings.Default.UpdateVersionAddress).Port + "/");
+            listener.Start();
+            listener.BeginGetContext(result =>
+            {
+                try
+                {
+                    HttpListenerContext context = listener.EndGetContext(result);
+                    asked?.Set();
+                    release?.Wait();
+                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(body);
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
                 }
-            });
-            Assert.Equal(new[] { "مشکل در شناسایی نسخه جدید نرم افزار" }, said);
+                catch (ObjectDisposedException)
+                {
+                    // Closed before the screen asked.
+                }
+            }, null);
+            return listener;
         }
     }
 }

@@ -19,14 +19,17 @@ namespace ProjectMalekiyatArazi.Forms.OtherForm
 
         void WebClientDownloadCompleted(object sender, AsyncCompletedEventArgs args)
         {
-            if (!args.Cancelled && args.Error == null)
-            {
-                // The file is read back from the same path the download wrote to. Fields are split
-                // on '#': version, release date, feature list, e.g. "a#b#c" gives three fields.
-                // Fewer than three fields throws here.
-                var strText = File.ReadAllText(Application.StartupPath + "\\Version.txt");
-                var StrVersion = strText.Split('#');
+            // Raised on a pool thread. Once the form is closed its window is gone, and Invoke would
+            // throw here and end the program: there is nothing left to show.
+            if (!IsHandleCreated)
+                return;
 
+            // The file is read back from the same path the download wrote to. Fields are split on
+            // '#': version, release date, feature list, e.g. "a#b#c" gives three fields. Fewer, as
+            // from an empty file or an error page, are reported as a failure.
+            var StrVersion = !args.Cancelled && args.Error == null ? File.ReadAllText(Application.StartupPath + "\\Version.txt").Split('#') : new string[0];
+            if (StrVersion.Length >= 3)
+            {
                 // The completion event can arrive off the UI thread, so every control update goes
                 // through Invoke.
                 t3.Invoke((MethodInvoker)(() => t3.Text = StrVersion[0]));
@@ -38,7 +41,7 @@ namespace ProjectMalekiyatArazi.Forms.OtherForm
             else
             {
                 progressPanel1.Invoke((MethodInvoker)(() => progressPanel1.Visible = false));
-                XtraMessageBox.Show(this, "مشکل در شناسایی نسخه جدید نرم افزار", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                Invoke((MethodInvoker)(() => XtraMessageBox.Show(this, "مشکل در شناسایی نسخه جدید نرم افزار", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2)));
             }
 
         }
@@ -61,14 +64,17 @@ namespace ProjectMalekiyatArazi.Forms.OtherForm
                 else
                 {
                     progressPanel1.Invoke((MethodInvoker)(() => progressPanel1.Visible = false));
-                    XtraMessageBox.Show(this, "لطفا از متصل بودن به اینترنت مطمئن شوید", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                    Invoke((MethodInvoker)(() => XtraMessageBox.Show(this, "لطفا از متصل بودن به اینترنت مطمئن شوید", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2)));
                 }
 
             }
             catch (Exception ex)
             {
+                // Once the form is closed (Invoke above throws for that) there is nothing left to show.
+                if (!IsHandleCreated)
+                    return;
                 progressPanel1.Invoke((MethodInvoker)(() => progressPanel1.Visible = false));
-                XtraMessageBox.Show(this, ex.Message, "پیغام خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+                Invoke((MethodInvoker)(() => XtraMessageBox.Show(this, ex.Message, "پیغام خطا", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2)));
             }
         }
 
