@@ -202,6 +202,13 @@ namespace MISProject1.Tests
                     Answering(() => Click(form, "btnSave"));
                     Assert.Equal(7000000m, total.EditValue);
 
+                    // Another employee picked after a click: Delete no longer reaches the clicked payment.
+                    ClickRow(form, 0);
+                    Get<LorreFen.CMISSearchLookUpEdit>(form, "txtKarkonan").EditValue = reza;
+                    Assert.Empty(Answering(() => typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { new KeyEventArgs(Keys.Delete) })));
+                    Get<LorreFen.CMISSearchLookUpEdit>(form, "txtKarkonan").EditValue = ali;
+                    Assert.Equal(7000000m, total.EditValue);
+
                     Get<GridView>(form, "gridView1").FocusedRowHandle = 0;
                     Call(form, "gridView1_RowClick");
                     Get<LorreFen.CMISTextEdit>(form, "txtMablagDaryafti").Text = "8000000";

@@ -119,8 +119,9 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 txtMablagDaryafti.Text = "";
                 txtDate.Text = "";
                 txtTozihat.Text = "";
-                // Changing the employee drops any loaded row's values from the inputs and
-                // re-enables Save; IDHDastmozd is not reset here.
+                // Changing the employee drops any loaded row's values and its id from the inputs
+                // and re-enables Save, so the keys no longer edit or delete that row.
+                IDHDastmozd = 0;
                 txtjamehogog.Text = tblHogogDastmozdTableAdapter.SumHogog(Convert.ToInt32(txtKarkonan.EditValue)).ToString();
                 viewHogogDastmozdTableAdapter.LoadDataKarkonan(bodybuildingDataBaseDataSet.ViewHogogDastmozd, Convert.ToInt32(txtKarkonan.EditValue));
                 btnSave.Enabled = true;
@@ -141,11 +142,11 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                 // already moved Current to the clicked row.
                 BodybuildingDataBaseDataSet.ViewHogogDastmozdRow dr = ((DataRowView)viewHogogDastmozdBindingSource.Current).Row as BodybuildingDataBaseDataSet.ViewHogogDastmozdRow;
 
-                IDHDastmozd = dr.IDHogog;
                 // Setting the employee raises txtKarkonan_EditValueChanged, which clears the
-                // amount, date and notes and sets the buttons for a new entry. The fields and
-                // button states that follow must stay after this line, or they are wiped.
+                // amount, date, notes and id and sets the buttons for a new entry. The id, fields
+                // and button states that follow must stay after this line, or they are wiped.
                 txtKarkonan.EditValue = dr.IDKarkon;
+                IDHDastmozd = dr.IDHogog;
                 txtMablagDaryafti.Text = dr.MablageDaryafti.ToString();
                 txtDate.Text = dr.DateDaryaft;
                 txtTozihat.Text = dr.Tozihat;
