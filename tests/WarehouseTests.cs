@@ -278,7 +278,7 @@ namespace MISProject1.Tests
 
         [Theory]
         [InlineData(0, 1, 2)]  // the purchase of 2 edited to 3: still goods in, so 3 - 1 are left
-        [InlineData(1, 2, 1)]  // the sale of 1 edited: still goods out, so 2 - 1 are left
+        [InlineData(1, 2, 0)]  // the sale of 1 edited to 2, its own 1 and the 1 in stock: still goods out, so 2 - 2 are left
         public void AnEditedRowStaysGoodsInOrOut(int radio, int inOrOut, long stock)
         {
             Ui.Run(() =>
@@ -292,7 +292,7 @@ namespace MISProject1.Tests
                     Call(list, "gridView1_RowClick");
                     WhenShown<BaseAddEditList>(edit =>
                     {
-                        Get<TextEdit>(edit, "txtVrodi").Text = radio == 0 ? "3" : "1";
+                        Get<TextEdit>(edit, "txtVrodi").Text = radio == 0 ? "3" : "2";
                         Get<Button>(edit, "btnEdit").PerformClick();
                     });
                     Get<Button>(list, "btnEdit").PerformClick();

@@ -119,6 +119,9 @@ namespace ProjectBodybuilding.Forms.AddEditForm
                     // and quantity.
                     TypeV = 0;
                     MulVorodi();
+                    // The stock read when txtKala was set already takes this record's own quantity
+                    // out. The edit puts that quantity back, so it counts as in stock.
+                    MojodiKalaKol += row.KalaVorodKhoroj;
                 }
                 else
                 {
@@ -200,7 +203,8 @@ namespace ProjectBodybuilding.Forms.AddEditForm
         private void btnEdit_Click(object sender, EventArgs e)
         {
             int khoroji;
-            // These are the same quantity and stock rules as in btnSave_Click.
+            // These are the same quantity and stock rules as in btnSave_Click; the stock here
+            // includes the record's own quantity, which the load added back.
             if (!int.TryParse(txtVrodi.Text, out khoroji) || khoroji <= 0)
             {
                 XtraMessageBox.Show(this, "لطفا کالای خروجی را بیشتر از صفر وارد نمایید", "پیغام", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2);
